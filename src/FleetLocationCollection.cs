@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Business.Validation;
+using Welririx.Core.Configuration;
+using Welririx.Core.Security;
+using Welririx.Core.Logging;
+using Welririx.Core.Search;
+using Welririx.Core.Search.Building;
+using Welririx.Core.Utils;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.AssetManagement.Fleet
+{
+	/// <summary>
+	/// This class defines the collection based component FleetLocation. 
+	/// FleetLocation identifies the current location of equipment.
+	/// </summary>	
+	[Serializable]
+	public class FleetLocationCollection : FleetLocationCollectionBase, IFleetLocationCollection
+	{
+        #region Constructors
+		/// <summary>
+		/// The constructor for FleetLocationCollection.
+		/// </summary>
+		public FleetLocationCollection()
+		{	
+			}
+		#endregion
+
+        #region Serialization Constructors
+        /// <summary>
+        /// For serialization, please reference MSDN
+        /// </summary>
+        public FleetLocationCollection(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+        
+        #endregion
+    }
+}

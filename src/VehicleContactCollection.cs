@@ -1,0 +1,43 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Business;
+using Welririx.Core;
+using Welririx.Core.Collections;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Accounting;
+using Welririx.Core.Utilities;
+
+namespace Welririx.AssetManagement.Fleet
+{
+    #region VehicleContactCollection
+    /// <summary>
+    /// Marked serializable so the framework can serialize it; restoring goes through the
+    /// SerializationInfo constructor, which rebuilds the table name, key columns and parent
+    /// linkage.
+    /// </summary>
+    [Serializable()] 
+    public class VehicleContactCollection : VehicleContactCollectionBase, IVehicleContactCollection
+    {
+        #region Methods
+        
+        public VehicleContactCollection() : base()
+        {
+        }
+        
+		/// <summary>
+		/// Called when deserializing; the base constructor sets the same table, keys and defaults
+		/// as a new instance.
+		/// </summary>
+		public VehicleContactCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+
+        }
+        #endregion
+    }
+    #endregion
+}
