@@ -1,0 +1,120 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>
+	/// A collection of components of one table. Its data store holds the child's columns as search criteria;
+	/// <see cref="Load"/> selects the rows that match the criteria set (all rows when none is set).
+	/// </summary>
+	[Serializable]
+	public abstract class ComponentCollection : Component, IComponentCollection, IEnumerable<IComponent>, IListSource
+	{
+		private readonly List<IComponent> _items = new List<IComponent>();
+
+		protected ComponentCollection()
+		{
+		}
+
+		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		/// <summary>The moniker of the children's class.</summary>
+		protected abstract string ChildMoniker { get; }
+
+		public IComponent this[int index]
+		{
+			get { return _items[index]; }
+		}
+
+		public int Count
+		{
+			get { return _items.Count; }
+		}
+
+		/// <summary>Loads the children whose columns match the criteria set.</summary>
+		public override Result Load()
+		{
+			List<object> parameters = new List<object>();
+			_items.Clear();
+			Database.Query("SELECT * FROM " + TableName + CriteriaWhere(parameters), parameters, reader =>
+			{
+				Component child = (Component)ServerApplication.NewComponent(ChildMoniker, null, UserInfo);
+				Fill(child.UnderlyingDataStore, reader);
+				child.IsLoaded = true;
+				child.IsValid = true;
+				_items.Add(child);
+			});
+			IsLoaded = true;
+			return _items.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
+		public override Result LoadByKey()
+		{
+			return Load();
+		}
+
+		/// <summary>A collection never loads itself.</summary>
+		protected override bool CanAutoLoad(string name)
+		{
+			return false;
+		}
+
+		public IEnumerator<IComponent> GetEnumerator()
+		{
+			return _items.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return _items.GetEnumerator();
+		}
+
+		bool ICollection.IsSynchronized
+		{
+			get { return false; }
+		}
+
+		object ICollection.SyncRoot
+		{
+			get { return _items; }
+		}
+
+		void ICollection.CopyTo(Array array, int index)
+		{
+			((ICollection)_items).CopyTo(array, index);
+		}
+
+		bool IListSource.ContainsListCollection
+		{
+			get { return false; }
+		}
+
+		IList IListSource.GetList()
+		{
+			return _items;
+		}
+	}
+}
+
+namespace Welririx.Core
+{
+	/// <summary>A collection of the rows of a code table.</summary>
+	[Serializable]
+	public abstract class ComponentCodeCollection : Welririx.Core.Business.ComponentCollection
+	{
+		protected ComponentCodeCollection()
+		{
+		}
+
+		protected ComponentCodeCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

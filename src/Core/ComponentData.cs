@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Welririx.Core.ComponentCode;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>
+	/// The data of a component: its column values in public fields, with a dirty and a null flag per column.
+	/// </summary>
+	public interface IComponentData
+	{
+		int GetColumnIndex(string name);
+		void SetDirty(string name);
+		void SetNull(string name);
+		void SetNotNull(string name);
+		bool IsDirty(string name);
+		bool IsNull(string name);
+		void ClearDirty();
+		void ClearNull();
+		/// <summary>The public field that holds the column, or null.</summary>
+		FieldInfo GetField(string name);
+	}
+
+	/// <summary>A saved state of a component's data.</summary>
+	public class ComponentDataMemento
+	{
+	}
+
+	/// <summary>Something whose state can be saved in a memento.</summary>
+	public interface IOriginator<T>
+	{
+	}
+
+	/// <summary>
+	/// Base of every data class: per-column dirty and null flags, indexed by <see cref="GetColumnIndex"/>.
+	/// </summary>
+	[Serializable]
+	public abstract class ComponentData<T> : IComponentData where T : ComponentData<T>
+	{
+		private static readonly Dictionary<string, FieldInfo> _fields = new Dictionary<string, FieldInfo>(StringComparer.OrdinalIgnoreCase);
+		private readonly bool[] _dirty;
+		private readonly bool[] _null;
+
+		protected ComponentData(int columnCount)
+		{
+			_dirty = new bool[columnCount];
+			_null = new bool[columnCount];
+			ClearNull();
+		}
+
+		public abstract int GetColumnIndex(string name);
+
+		protected abstract void Copy(T from, T to);
+
+		/// <summary>Copies all values of this data into another.</summary>
+		public void CopyTo(T to)
+		{
+			Copy((T)this, to);
+			Array.Copy(_dirty, to._dirty, _dirty.Length);
+			Array.Copy(_null, to._null, _null.Length);
+		}
+
+		public void SetDirty(string name)
+		{
+			int index = GetColumnIndex(name);
+			if (index >= 0)
+				_dirty[index] = true;
+		}
+
+		public void SetNull(string name)
+		{
+			int index = GetColumnIndex(name);
+			if (index >= 0)
+				_null[index] = true;
+		}
+
+		public void SetNotNull(string name)
+		{
+			int index = GetColumnIndex(name);
+			if (index >= 0)
+				_null[index] = false;
+		}
+
+		public bool IsDirty(string name)
+		{
+			int index = GetColumnIndex(name);
+			return index >= 0 && _dirty[index];
+		}
+
+		public bool IsNull(string name)
+		{
+			int index = GetColumnIndex(name);
+			return index < 0 || _null[index];
+		}
+
+		public void ClearDirty()
+		{
+			Array.Clear(_dirty, 0, _dirty.Length);
+		}
+
+		public void ClearNull()
+		{
+			Array.Fill(_null, true);
+		}
+
+		public FieldInfo GetField(string name)
+		{
+			lock (_fields)
+			{
+				if (_fields.Count == 0)
+					foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
+						_fields[field.Name] = field;
+				_fields.TryGetValue(name, out FieldInfo found);
+				return found;
+			}
+		}
+	}
+
+	/// <summary>
+	/// Data of a code table: the eight standard columns.
+	/// </summary>
+	[Serializable]
+	public abstract class ComponentCodeData<T> : ComponentData<T> where T : ComponentCodeData<T>
+	{
+		public string ADDBY;
+		public DateTime ADDDTTM;
+		public string CODE;
+		public string DESCRIPT;
+		public DateTime EFFDATE;
+		public DateTime EXPDATE;
+		public string MODBY;
+		public DateTime MODDTTM;
+
+		protected ComponentCodeData(int columnCount) : base(columnCount) { }
+
+		/// <summary>The index of a standard column; a derived class numbers its own columns from 8.</summary>
+		public override int GetColumnIndex(string name)
+		{
+			return Array.IndexOf(StandardColumns, name.ToUpperInvariant());
+		}
+
+		/// <summary>Copies the standard columns.</summary>
+		protected override void Copy(T from, T to)
+		{
+			to.ADDBY = from.ADDBY;
+			to.ADDDTTM = from.ADDDTTM;
+			to.CODE = from.CODE;
+			to.DESCRIPT = from.DESCRIPT;
+			to.EFFDATE = from.EFFDATE;
+			to.EXPDATE = from.EXPDATE;
+			to.MODBY = from.MODBY;
+			to.MODDTTM = from.MODDTTM;
+		}
+
+		private static readonly string[] StandardColumns = { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" };
+	}
+}
+
+namespace Welririx.Core.ComponentCode
+{
+	/// <summary>The eight standard columns of a code table's data.</summary>
+	public interface IComponentCodeData : Welririx.Core.Business.IComponentData
+	{
+		DateTime ADDDTTM { get; set; }
+		string ADDBY { get; set; }
+		string MODBY { get; set; }
+		DateTime MODDTTM { get; set; }
+		DateTime EFFDATE { get; set; }
+		DateTime EXPDATE { get; set; }
+		string CODE { get; set; }
+		string DESCRIPT { get; set; }
+	}
+}
