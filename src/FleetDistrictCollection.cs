@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.Fleet
 	using System;
     using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Security;
     using Welririx.Core.Attributes;
 
 	/// <summary>

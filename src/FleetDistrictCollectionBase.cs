@@ -7,12 +7,7 @@ namespace Welririx.AssetManagement.Fleet
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-    using Welririx.Core.Display;
-    using Welririx.Core.Validation;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Licensing;
-	using Welririx.Core.Security;
 
 	/// <summary>
 	/// This is a code generated collection base class for the <see cref="FleetDistrictBase"/> class.  It contains all the custom data access methods and properties and the generated data access methods and properties that are used to retrieve and manipulate FleetDistrictBase component collections.

@@ -1,17 +1,13 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Location;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.Resources;
-using Welririx.Utilities;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement.Fleet;
-using Welririx.Resources.Resource;
 
 namespace Welririx.AssetManagement.Fleet
 {

@@ -5,17 +5,10 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Linq;
-using Welririx.Metadata;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Context;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.ObjectModel;
-using Welririx.Core.Web.Services;
 using Welririx.Core;
-using Welririx.Utilities;
-using Welririx.AssetManagement.CAP;
 using Welririx.AssetManagement.Fleet;
 
 namespace Welririx.AssetManagement.Fleet

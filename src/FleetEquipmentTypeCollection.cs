@@ -5,17 +5,10 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Linq;
-using Welririx.Metadata;
-using Welririx.Metadata.Mapping;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Context;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.ObjectModel;
-using Welririx.Core.Web.Services;
 
 namespace Welririx.AssetManagement.Fleet
 {

@@ -1,21 +1,11 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement.Fleet;
-using Welririx.Metadata;
-using Welririx.Metadata.Mapping;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Context;
-using Welririx.Core.ObjectModel;
-using Welririx.Core.Web.Services;
-using Welririx.Utilities.Collections;
 
 namespace Welririx.AssetManagement.Fleet
 {

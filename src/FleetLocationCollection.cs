@@ -4,14 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
-using Welririx.Core.Configuration;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Core.Search;
-using Welririx.Core.Search.Building;
-using Welririx.Core.Utils;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.Fleet
 {

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Fleet;
@@ -17,7 +18,7 @@ namespace Welririx.AssetManagement.Fleet
     {
         [Serializable]
         [GeneratedCodeAttribute( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" )]
-        public class FleetOwnershipBaseData : ComponentCodeData<FleetOwnershipBaseData>
+        public class FleetOwnershipBaseData : ComponentCodeData<FleetOwnershipBaseData>, IComponentCodeData
         {
             public FleetOwnershipBaseData() : base( 8 ) {}
             protected override void Copy( FleetOwnershipBaseData from,FleetOwnershipBaseData to )

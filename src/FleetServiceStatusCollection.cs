@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.UI.Web;
 
 namespace Welririx.AssetManagement.Fleet
 {

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Serialization;
-using Welririx.Core.Types;
 using Welririx.Core.Business;
-using Welririx.Core.Licensing;
 using Welririx.AssetManagement;
 
 

@@ -1,12 +1,8 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Serialization;
-using Welririx.Core.Types;
 using Welririx.Core.Business;
-using Welririx.Core.Licensing;
 using Welririx.AssetManagement;
 
 

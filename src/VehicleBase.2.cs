@@ -4,13 +4,9 @@ namespace Welririx.AssetManagement.Fleet
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.Database;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.ModifiedEnum;
-    using Welririx.Core.Security;
-    using Welririx.Core.Utility;
     
     
     #region Summary

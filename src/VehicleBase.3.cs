@@ -3,9 +3,7 @@ using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Data;
 using Welririx.Resources;
-using Welririx.Security;
 
 namespace Welririx.AssetManagement.Fleet
 {

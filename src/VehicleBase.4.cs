@@ -1,14 +1,6 @@
 using Welririx.Core;
-using Welririx.Foundation;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
-using Welririx.Core.Localization;
-using Welririx.Core.Persistence;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Workflow;
-using Welririx.Core.Visibility;
-using Welririx.Data;
 using Welririx.AssetManagement;
 
 

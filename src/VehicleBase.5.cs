@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using System.Runtime;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;

@@ -4,10 +4,7 @@ using System.CodeDom.Compiler;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Jobs;
-using Welririx.Core.UOM;
 
 namespace Welririx.AssetManagement.Fleet
 {

@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.Fleet
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 
-	using Welririx.Data.Schemas;
 
 	using Welririx.AssetManagement;
 

@@ -4,13 +4,9 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Business;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Accounting;
-using Welririx.Core.Utilities;
 
 namespace Welririx.AssetManagement.Fleet
 {

@@ -4,21 +4,9 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Business;
-using Infragistics.Win;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Accounting;
-using Welririx.Core.Utilities;
-using Welririx.Core.Auditing;
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Messaging;
-using Welririx.Core.Data.SchemaInfo;
-using Welririx.Foundation.Utilities;
-using Welririx.Core.Serialization;
 using System.Xml.Serialization;
 
 namespace Welririx.AssetManagement.Fleet

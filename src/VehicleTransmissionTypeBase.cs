@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.Fleet
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Functions;
+	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Attributes;
 	
 	#endregion
@@ -81,7 +81,7 @@ protected static SchemaTable m_SchemaTable;
 
 		[Serializable]
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class VehicleTransmissionTypeBaseData : ComponentCodeData<VehicleTransmissionTypeBase.VehicleTransmissionTypeBaseData>
+		public class VehicleTransmissionTypeBaseData : ComponentCodeData<VehicleTransmissionTypeBase.VehicleTransmissionTypeBaseData>, IComponentCodeData
 		{
 			public VehicleTransmissionTypeBaseData() : base(8)
 			{

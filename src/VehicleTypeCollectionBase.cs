@@ -8,8 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Utilities;
 
 namespace Welririx.AssetManagement.Fleet
 {

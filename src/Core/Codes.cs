@@ -57,7 +57,10 @@ namespace Welririx.Core
 		/// <summary>The child was not there and has just been created.</summary>
 		public new const long Equals = 30;
 	}
+}
 
+namespace Welririx.Core.Business
+{
 	/// <summary>
 	/// Typed "no value" markers: a field that holds one of these has no value.
 	/// </summary>

@@ -121,7 +121,7 @@ namespace Welririx.Core.Business
 	/// Data of a code table: the eight standard columns.
 	/// </summary>
 	[Serializable]
-	public abstract class ComponentCodeData<T> : ComponentData<T> where T : ComponentCodeData<T>
+	public abstract class ComponentCodeData<T> : ComponentData<T>, IComponentCodeData where T : ComponentCodeData<T>
 	{
 		public string ADDBY;
 		public DateTime ADDDTTM;
@@ -152,6 +152,15 @@ namespace Welririx.Core.Business
 			to.MODBY = from.MODBY;
 			to.MODDTTM = from.MODDTTM;
 		}
+
+		DateTime IComponentCodeData.ADDDTTM { get { return ADDDTTM; } set { ADDDTTM = value; } }
+		string IComponentCodeData.ADDBY { get { return ADDBY; } set { ADDBY = value; } }
+		string IComponentCodeData.MODBY { get { return MODBY; } set { MODBY = value; } }
+		DateTime IComponentCodeData.MODDTTM { get { return MODDTTM; } set { MODDTTM = value; } }
+		DateTime IComponentCodeData.EFFDATE { get { return EFFDATE; } set { EFFDATE = value; } }
+		DateTime IComponentCodeData.EXPDATE { get { return EXPDATE; } set { EXPDATE = value; } }
+		string IComponentCodeData.CODE { get { return CODE; } set { CODE = value; } }
+		string IComponentCodeData.DESCRIPT { get { return DESCRIPT; } set { DESCRIPT = value; } }
 
 		private static readonly string[] StandardColumns = { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" };
 	}

@@ -1,0 +1,74 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.ComponentCode;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement.Fleet
+{
+	/// <summary>
+	/// The FLEETENGINETYPE code table: the engine type of a vehicle.
+	/// The code, description and dates come from ComponentCode.
+	/// </summary>
+	[Serializable]
+	public class FleetEngineType : ComponentCode, IFleetEngineType
+	{
+		// the underlying data with which the component works
+		private FleetEngineTypeData _fleetEngineTypeData = new FleetEngineTypeData();
+		// the schema, built once and shared by every instance
+		protected static SchemaTable m_SchemaTable;
+		private static readonly object m_SchemaTableSync = new object();
+
+		public FleetEngineType() : base()
+		{
+			Init("FLEETENGINETYPE", "FleetEngineType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _fleetEngineTypeData;
+			SetDefaultValues();
+		}
+
+		public FleetEngineType(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			Init("FLEETENGINETYPE", "FleetEngineType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _fleetEngineTypeData;
+			SetDefaultValues();
+		}
+
+		/// <summary>The licensed Welririx product this code table belongs to.</summary>
+		public override string SystemLicense => "Asset Fleet";
+
+		public override IComponentData UnderlyingDataStore => _fleetEngineTypeData;
+
+		/// <summary>The schema of FLEETENGINETYPE: the standard code-table columns.</summary>
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			lock (m_SchemaTableSync)
+			{
+				if (m_SchemaTable == null)
+				{
+					m_SchemaTable = CreateCodeSchemaTable("FLEETENGINETYPE", "FleetEngineType", "Welririx.AssetManagement.Fleet.FleetEngineType", 10);
+				}
+				oTable = m_SchemaTable;
+			}
+			return Result.Success;
+		}
+
+		/// <summary>The component's schema, with the columns of its parent classes.</summary>
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result result = GetSchemaTable(out oTable);
+			if (result.IsSuccess)
+				result = AppendParentClassColumnsToSchema(ref oTable);
+			return result;
+		}
+
+		/// <summary>The column values: the eight standard columns.</summary>
+		[Serializable]
+		public class FleetEngineTypeData : ComponentCodeData<FleetEngineTypeData>
+		{
+			public FleetEngineTypeData() : base(8)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.ComponentCode;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement.Fleet
+{
+	/// <summary>
+	/// Base of the FLEETVEHICLETYPE code table: the unit type of a vehicle, with its rate per unit of work.
+	/// The code, description and dates come from ComponentCode; VehicleType is the class callers create.
+	/// </summary>
+	[Serializable]
+	public abstract class VehicleTypeBase : ComponentCode, IVehicleTypeBase
+	{
+		// the underlying data with which the component works
+		private VehicleTypeBaseData _vehicleTypeBaseData = new VehicleTypeBaseData();
+		// the schema, built once and shared by every instance
+		protected static SchemaTable m_SchemaTable;
+		private static readonly object m_SchemaTableSync = new object();
+
+		protected VehicleTypeBase() : base()
+		{
+			Init("FLEETVEHICLETYPE", "VehicleType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _vehicleTypeBaseData;
+			SetDefaultValues();
+		}
+
+		protected VehicleTypeBase(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			Init("FLEETVEHICLETYPE", "VehicleType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _vehicleTypeBaseData;
+			SetDefaultValues();
+		}
+
+		/// <summary>The licensed Welririx product this code table belongs to.</summary>
+		public override string SystemLicense => "Asset Fleet";
+
+		public override IComponentData UnderlyingDataStore => _vehicleTypeBaseData;
+
+		/// <summary>Sets every column back to no value.</summary>
+		public override void SetDefaultValues()
+		{
+			_vehicleTypeBaseData.RATE = NullDefault.DecimalDefault;
+			_vehicleTypeBaseData.UNITOFWORK = NullDefault.StringDefault;
+			base.SetDefaultValues();
+		}
+
+		/// <summary>The schema of FLEETVEHICLETYPE: the standard code-table columns and RATE, UNITOFWORK.</summary>
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			lock (m_SchemaTableSync)
+			{
+				if (m_SchemaTable == null)
+				{
+					SchemaTable table = CreateCodeSchemaTable("FLEETVEHICLETYPE", "VehicleType", "Welririx.AssetManagement.Fleet.VehicleType", 10);
+					AddColumn(table, "RATE", "Rate", "N", 0);
+					AddColumn(table, "UNITOFWORK", "UnitOfWork", "V", 10);
+					m_SchemaTable = table;
+				}
+				oTable = m_SchemaTable;
+			}
+			return Result.Success;
+		}
+
+		/// <summary>The component's schema, with the columns of its parent classes.</summary>
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result result = GetSchemaTable(out oTable);
+			if (result.IsSuccess)
+				result = AppendParentClassColumnsToSchema(ref oTable);
+			return result;
+		}
+
+		/// <summary>The column values: the eight standard columns and RATE, UNITOFWORK.</summary>
+		[Serializable]
+		public class VehicleTypeBaseData : ComponentCodeData<VehicleTypeBaseData>
+		{
+			/// <summary>The charge rate per unit of work.</summary>
+			public decimal RATE;
+			/// <summary>The unit the rate is charged by.</summary>
+			public string UNITOFWORK;
+
+			public VehicleTypeBaseData() : base(10)
+			{
+			}
+
+			public override int GetColumnIndex(string name)
+			{
+				switch (name.ToUpperInvariant())
+				{
+					case "RATE": return 8;
+					case "UNITOFWORK": return 9;
+					default: return base.GetColumnIndex(name);
+				}
+			}
+
+			protected override void Copy(VehicleTypeBaseData from, VehicleTypeBaseData to)
+			{
+				base.Copy(from, to);
+				to.RATE = from.RATE;
+				to.UNITOFWORK = from.UNITOFWORK;
+			}
+		}
+	}
+}
