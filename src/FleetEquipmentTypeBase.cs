@@ -85,23 +85,6 @@ namespace Welririx.AssetManagement.Fleet
 			public FleetEquipmentTypeBaseData() : base(10)
 			{
 			}
-
-			public override int GetColumnIndex(string name)
-			{
-				switch (name.ToUpperInvariant())
-				{
-					case "RATE": return 8;
-					case "UNITOFWORK": return 9;
-					default: return base.GetColumnIndex(name);
-				}
-			}
-
-			protected override void Copy(FleetEquipmentTypeBaseData from, FleetEquipmentTypeBaseData to)
-			{
-				base.Copy(from, to);
-				to.RATE = from.RATE;
-				to.UNITOFWORK = from.UNITOFWORK;
-			}
 		}
 	}
 }

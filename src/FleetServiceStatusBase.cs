@@ -81,21 +81,6 @@ namespace Welririx.AssetManagement.Fleet
 			public FleetServiceStatusBaseData() : base(9)
 			{
 			}
-
-			public override int GetColumnIndex(string name)
-			{
-				switch (name.ToUpperInvariant())
-				{
-					case "INOUTSRV": return 8;
-					default: return base.GetColumnIndex(name);
-				}
-			}
-
-			protected override void Copy(FleetServiceStatusBaseData from, FleetServiceStatusBaseData to)
-			{
-				base.Copy(from, to);
-				to.INOUTSRV = from.INOUTSRV;
-			}
 		}
 	}
 }

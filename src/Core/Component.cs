@@ -189,6 +189,14 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>Adds a column to a schema and returns it.</summary>
+		protected static SchemaColumn AddColumn(SchemaTable table, string name, string commonId, string dataType, int length)
+		{
+			SchemaColumn column = new SchemaColumn { Name = name, CommonID = commonId, DataType = dataType, Length = length, ParentObject = table, DefaultValue = "" };
+			table.Columns.Add(name, column);
+			return column;
+		}
+
 		#endregion
 
 		#region Database
@@ -270,20 +278,21 @@ namespace Welririx.Core.Business
 			if (keys == null)
 				return Result.NoDataFound;
 			List<object> parameters = new List<object>();
-			return LoadFirst("SELECT * FROM " + TableName + " WHERE " + KeyWhere(parameters, keys), parameters);
+			return LoadWhere(" WHERE " + KeyWhere(parameters, keys), parameters);
 		}
 
 		/// <summary>Loads the first row that matches the columns set.</summary>
 		public virtual Result Load()
 		{
 			List<object> parameters = new List<object>();
-			return LoadFirst("SELECT * FROM " + TableName + CriteriaWhere(parameters) + " LIMIT 1", parameters);
+			return LoadWhere(CriteriaWhere(parameters), parameters);
 		}
 
-		private Result LoadFirst(string sql, List<object> parameters)
+		/// <summary>Loads the first row of the table that the where clause selects.</summary>
+		protected Result LoadWhere(string where, List<object> parameters)
 		{
 			bool found = false;
-			Database.Query(sql, parameters, reader =>
+			Database.Query("SELECT * FROM " + TableName + where + " LIMIT 1", parameters, reader =>
 			{
 				if (found)
 					return;
@@ -518,6 +527,44 @@ namespace Welririx.Core.Business
 		{
 			_children.Remove(name);
 			return Result.Success;
+		}
+
+		/// <summary>
+		/// Gets a lookup child kept in a key column: a new child takes the column's key, an existing child's key
+		/// is copied back into the column.
+		/// </summary>
+		protected IComponent GetLookup(string moniker, string name, string column, string childColumn)
+		{
+			if (CanAutoLoad(column))
+				LoadByKey();
+			Result result = GetChild(moniker, name, out IComponent child, true);
+			if (result[0].Code == ResTable.Equals)
+				child.SetDataValue(childColumn, GetDataValue(column));
+			else if (!Equals(GetDataValue(column), child.GetDataValue(childColumn)))
+				SetDataValue(column, child.GetDataValue(childColumn));
+			return child;
+		}
+
+		/// <summary>Sets a lookup child kept in a key column; null clears the column.</summary>
+		protected void SetLookup(string moniker, string name, string column, string childColumn, IComponent value)
+		{
+			if (value == null)
+			{
+				RemoveChild(moniker, name);
+				SetDataValue(column, NullValue(UnderlyingDataStore.GetField(column).FieldType));
+				return;
+			}
+			SetChild(moniker, name, value);
+			SetDataValue(column, value.GetDataValue(childColumn));
+		}
+
+		/// <summary>Checks that the row of a lookup exists, adding the error of the field that names it.</summary>
+		protected Result CheckLookup(IComponent lookup, long code, string name)
+		{
+			Result result = lookup.CheckInDatabase();
+			if (result.IsSuccess)
+				return result;
+			return new Result(this, code, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", name)) + result;
 		}
 
 		/// <summary>Tells the parent that a key value of this child changed: the parent is to be checked again.</summary>

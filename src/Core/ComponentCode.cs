@@ -95,14 +95,6 @@ namespace Welririx.Core.Business
 			return table;
 		}
 
-		/// <summary>Adds a column to a schema and returns it.</summary>
-		protected static SchemaColumn AddColumn(SchemaTable table, string name, string commonId, string dataType, int length)
-		{
-			SchemaColumn column = new SchemaColumn { Name = name, CommonID = commonId, DataType = dataType, Length = length, ParentObject = table, DefaultValue = "" };
-			table.Columns.Add(name, column);
-			return column;
-		}
-
 		/// <summary>True when today lies within the effective and expire dates.</summary>
 		public override bool IsEffective
 		{

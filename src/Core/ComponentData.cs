@@ -39,6 +39,7 @@ namespace Welririx.Core.Business
 	public abstract class ComponentData<T> : IComponentData where T : ComponentData<T>
 	{
 		private static readonly Dictionary<string, FieldInfo> _fields = new Dictionary<string, FieldInfo>(StringComparer.OrdinalIgnoreCase);
+		private static readonly Dictionary<string, int> _indexes = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 		private readonly bool[] _dirty;
 		private readonly bool[] _null;
 
@@ -49,9 +50,19 @@ namespace Welririx.Core.Business
 			ClearNull();
 		}
 
-		public abstract int GetColumnIndex(string name);
+		/// <summary>The index of a column's flags: by default, the order of the public fields.</summary>
+		public virtual int GetColumnIndex(string name)
+		{
+			Fields();
+			return _indexes.TryGetValue(name, out int index) ? index : -1;
+		}
 
-		protected abstract void Copy(T from, T to);
+		/// <summary>Copies the column values: by default, every public field.</summary>
+		protected virtual void Copy(T from, T to)
+		{
+			foreach (FieldInfo field in Fields().Values)
+				field.SetValue(to, field.GetValue(from));
+		}
 
 		/// <summary>Copies all values of this data into another.</summary>
 		public void CopyTo(T to)
@@ -106,13 +117,21 @@ namespace Welririx.Core.Business
 
 		public FieldInfo GetField(string name)
 		{
+			Fields().TryGetValue(name, out FieldInfo found);
+			return found;
+		}
+
+		private static Dictionary<string, FieldInfo> Fields()
+		{
 			lock (_fields)
 			{
 				if (_fields.Count == 0)
 					foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
+					{
+						_indexes[field.Name] = _fields.Count;
 						_fields[field.Name] = field;
-				_fields.TryGetValue(name, out FieldInfo found);
-				return found;
+					}
+				return _fields;
 			}
 		}
 	}
@@ -134,25 +153,6 @@ namespace Welririx.Core.Business
 
 		protected ComponentCodeData(int columnCount) : base(columnCount) { }
 
-		/// <summary>The index of a standard column; a derived class numbers its own columns from 8.</summary>
-		public override int GetColumnIndex(string name)
-		{
-			return Array.IndexOf(StandardColumns, name.ToUpperInvariant());
-		}
-
-		/// <summary>Copies the standard columns.</summary>
-		protected override void Copy(T from, T to)
-		{
-			to.ADDBY = from.ADDBY;
-			to.ADDDTTM = from.ADDDTTM;
-			to.CODE = from.CODE;
-			to.DESCRIPT = from.DESCRIPT;
-			to.EFFDATE = from.EFFDATE;
-			to.EXPDATE = from.EXPDATE;
-			to.MODBY = from.MODBY;
-			to.MODDTTM = from.MODDTTM;
-		}
-
 		DateTime IComponentCodeData.ADDDTTM { get { return ADDDTTM; } set { ADDDTTM = value; } }
 		string IComponentCodeData.ADDBY { get { return ADDBY; } set { ADDBY = value; } }
 		string IComponentCodeData.MODBY { get { return MODBY; } set { MODBY = value; } }
@@ -162,7 +162,6 @@ namespace Welririx.Core.Business
 		string IComponentCodeData.CODE { get { return CODE; } set { CODE = value; } }
 		string IComponentCodeData.DESCRIPT { get { return DESCRIPT; } set { DESCRIPT = value; } }
 
-		private static readonly string[] StandardColumns = { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" };
 	}
 }
 

@@ -1,0 +1,62 @@
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>
+	/// A component whose table is its data class: one column per public field, the first field the key.
+	/// </summary>
+	[Serializable]
+	public abstract class DataComponent<T> : Component where T : ComponentData<T>, new()
+	{
+		private static SchemaTable s_schemaTable;
+		protected readonly T _data = new T();
+
+		protected DataComponent(string table)
+		{
+			Init(table);
+		}
+
+		protected DataComponent(string table, SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			Init(table);
+		}
+
+		private void Init(string table)
+		{
+			m_sTableName = table;
+			KeyColumns.Add(new DBRef(table, typeof(T).GetFields()[0].Name));
+			SetDefaultValues();
+		}
+
+		public override IComponentData UnderlyingDataStore
+		{
+			get { return _data; }
+		}
+
+		/// <summary>Sets every column back to no value.</summary>
+		public override void SetDefaultValues()
+		{
+			foreach (FieldInfo field in typeof(T).GetFields())
+				field.SetValue(_data, NullValue(field.FieldType));
+			base.SetDefaultValues();
+		}
+
+		/// <summary>The schema, read off the data class's fields once.</summary>
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			if (s_schemaTable == null)
+			{
+				SchemaTable table = new SchemaTable { Name = m_sTableName, CommonID = GetType().Name, Moniker = GetType().FullName, TableType = TableType.BusinessDataTable };
+				foreach (FieldInfo field in typeof(T).GetFields())
+					AddColumn(table, field.Name, field.Name, field.FieldType == typeof(string) ? "V" : field.FieldType == typeof(DateTime) ? "T" : field.FieldType == typeof(int) ? "I" : "N", 0);
+				table.PrimaryKeyColl.Add(KeyColumns[0].Column);
+				s_schemaTable = table;
+			}
+			oTable = s_schemaTable;
+			return Result.Success;
+		}
+	}
+}
