@@ -89,7 +89,7 @@ namespace Welririx.Core.Business
 		public abstract IComponentData UnderlyingDataStore { get; }
 
 		/// <summary>The schema of the component, with the columns of its parent classes.</summary>
-		protected SchemaTable Schema
+		protected internal SchemaTable Schema
 		{
 			get
 			{

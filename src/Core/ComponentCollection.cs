@@ -42,8 +42,14 @@ namespace Welririx.Core.Business
 		public override Result Load()
 		{
 			List<object> parameters = new List<object>();
+			return LoadAll(CriteriaWhere(parameters), parameters);
+		}
+
+		/// <summary>Loads the children that the where clause selects.</summary>
+		protected Result LoadAll(string where, List<object> parameters)
+		{
 			_items.Clear();
-			Database.Query("SELECT * FROM " + TableName + CriteriaWhere(parameters), parameters, reader =>
+			Database.Query("SELECT * FROM " + TableName + where, parameters, reader =>
 			{
 				Component child = (Component)ServerApplication.NewComponent(ChildMoniker, null, UserInfo);
 				Fill(child.UnderlyingDataStore, reader);

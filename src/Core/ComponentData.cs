@@ -18,6 +18,8 @@ namespace Welririx.Core.Business
 		bool IsNull(string name);
 		void ClearDirty();
 		void ClearNull();
+		/// <summary>Sets every column to its NullDefault, with no dirty column.</summary>
+		void Clear();
 		/// <summary>The public field that holds the column, or null.</summary>
 		FieldInfo GetField(string name);
 	}
@@ -113,6 +115,14 @@ namespace Welririx.Core.Business
 		public void ClearNull()
 		{
 			Array.Fill(_null, true);
+		}
+
+		public void Clear()
+		{
+			foreach (FieldInfo field in Fields().Values)
+				field.SetValue(this, Component.NullValue(field.FieldType));
+			ClearNull();
+			ClearDirty();
 		}
 
 		public FieldInfo GetField(string name)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
@@ -39,9 +40,7 @@ namespace Welririx.Core.Business
 		/// <summary>Sets every column back to no value.</summary>
 		public override void SetDefaultValues()
 		{
-			foreach (FieldInfo field in typeof(T).GetFields())
-				field.SetValue(_data, NullValue(field.FieldType));
-			base.SetDefaultValues();
+			_data.Clear();
 		}
 
 		/// <summary>The schema, read off the data class's fields once.</summary>
@@ -56,6 +55,47 @@ namespace Welririx.Core.Business
 				s_schemaTable = table;
 			}
 			oTable = s_schemaTable;
+			return Result.Success;
+		}
+
+		/// <summary>Allocates the next key when an integer key is not set, then adds the row.</summary>
+		protected override Result AddInternal()
+		{
+			string key = KeyColumns[0].Column;
+			if (_data.GetField(key).FieldType == typeof(int) && IsEmptyValue(GetDataValue(key)))
+				SetDataValue(key, Convert.ToInt32(Database.Scalar("SELECT COALESCE(MAX(" + key + "), 0) + 1 FROM " + m_sTableName, new List<object>())));
+			return base.AddInternal();
+		}
+	}
+
+	/// <summary>
+	/// A collection of <see cref="DataComponent{T}"/> rows: its data store holds the criteria.
+	/// </summary>
+	[Serializable]
+	public abstract class DataComponentCollection<T> : ComponentCollection where T : ComponentData<T>, new()
+	{
+		protected readonly T _data = new T();
+
+		protected DataComponentCollection(string table)
+		{
+			m_sTableName = table;
+			SetDefaultValues();
+		}
+
+		public override IComponentData UnderlyingDataStore
+		{
+			get { return _data; }
+		}
+
+		public override void SetDefaultValues()
+		{
+			_data.Clear();
+		}
+
+		/// <summary>The schema of the children.</summary>
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = ((Component)ServerApplication.NewComponent(ChildMoniker, null, null)).Schema;
 			return Result.Success;
 		}
 	}
