@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.Fleet
                 // NullDefault.StringDefault is first replaced by a single space and marked
                 // not-null, so a plain read can leave the field in a different state than it was
                 // loaded in.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership", ref child, true);
+                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership", out child, true);
                 // The GetChild result decides which side wins. On code 30 the child takes its Code
                 // from the stored OWN value; on any other result with a child, the stored OWN
                 // value is overwritten from the child.
@@ -344,7 +344,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. On code 30 the child takes the stored
                 // SERVSTAT code; otherwise a non-null child overwrites SERVSTAT and raises a
                 // notification on each read.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", ref child, true);
+                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", out child, true);
                 if (success[0].Code == 30)
                 {
                     ((IComponentCode)((IFleetServiceStatus)(child))).Code = _vehicleBaseData.SERVSTAT;
@@ -465,7 +465,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 pushes the stored SUBAREA into the
                 // child; any other result with a child pulls the child's Code into SUBAREA and
                 // notifies.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", ref child, true);
+                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", out child, true);
                 if (success[0].Code == 30)
                 {
                     ((IComponentCode)((IFleetSubArea)(child))).Code = _vehicleBaseData.SUBAREA;
@@ -580,7 +580,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies TIRETYPE into the child;
                 // otherwise a non-null child's Code replaces TIRETYPE and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetVehicleTireType", "TireType", ref child, true);
+                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetVehicleTireType", "TireType", out child, true);
                 if (success[0].Code == 30)
                 {
                     ((IComponentCode)((IFleetVehicleTireType)(child))).Code = _vehicleBaseData.TIRETYPE;
@@ -651,7 +651,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies USGTOTUOM into the child;
                 // otherwise a non-null child's Code replaces USGTOTUOM and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", ref child, true);
+                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", out child, true);
                 if (success[0].Code == 30)
                 {
                     ((IComponentCode)((IFleetUnitOfMeasure)(child))).Code = _vehicleBaseData.USGTOTUOM;
@@ -722,7 +722,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies TRANSMISSN into the child;
                 // otherwise a non-null child's Code replaces TRANSMISSN and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleTransmissionType", "TransmissionType", ref child, true);
+                success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleTransmissionType", "TransmissionType", out child, true);
                 if (success[0].Code == 30)
                 {
                     ((IComponentCode)((IVehicleTransmissionType)(child))).Code = _vehicleBaseData.TRANSMISSN;
@@ -793,7 +793,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies UNITTYPE into the child;
                 // otherwise a non-null child's Code replaces UNITTYPE and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "UnitType", ref child, true);
+                success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "UnitType", out child, true);
                 if (success[0].Code == 30)
                 {
                     ((IComponentCode)((IVehicleType)(child))).Code = _vehicleBaseData.UNITTYPE;

@@ -35,7 +35,7 @@ namespace Welririx.AssetManagement.Fleet
 			// Assigned first because an out parameter must be set on every path.
 			oTable = null;
 
-			oResult = this.GetSchemaTable(out oTable);
+			oResult = GetSchemaTable(out oTable);
 			//now append columns from parent class...
 			if (oResult.IsSuccess)
 			{

@@ -13,7 +13,6 @@ namespace Welririx.AssetManagement.Fleet
 	/// inherited by subclasses. Use subclasses of this class rather than
 	/// this class directly.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Example Tools - Example Suite Rev 8.4.0.0", "8.4.0.0")]
 	abstract public partial class VehicleBase : EquipmentAsset, IVehicleBase
 	{
 		#region SetDataValue Method

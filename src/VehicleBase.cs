@@ -101,12 +101,12 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("AREA");
 				}
 
-				// The trailing true asks GetChild to create the child if needed; a -30 result
+				// The trailing true asks GetChild to create the child if needed; a 30 result
 				// means a fresh child was made, so it is seeded with this record's stored code,
 				// otherwise the child's code wins and is copied back.
-				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetArea", "Area", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetArea", "Area", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IFleetArea)oChild).Code = _vehicleBaseData.AREA;
 				else if (oChild != null)
 				{
@@ -198,9 +198,9 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("AVGMONUSGUOM");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "AverageMonthlyUsageUOM", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "AverageMonthlyUsageUOM", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IFleetUnitOfMeasure)oChild).Code = _vehicleBaseData.AVGMONUSGUOM;
 				else if (oChild != null)
 				{
@@ -282,9 +282,9 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("AXLE");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetAxleType", "AxleType", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetAxleType", "AxleType", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IFleetAxleType)oChild).Code = _vehicleBaseData.AXLE;
 				else if (oChild != null)
 				{
@@ -367,9 +367,9 @@ namespace Welririx.AssetManagement.Fleet
 
 				// Same seeding rule as Area: a newly created budget child takes BUDGETKEY, an
 				// existing one overwrites it.
-				oResult = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.Resources.BudgetNumber", "Budget", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IBudgetNumber)oChild).BudgetNumberKey = _vehicleBaseData.BUDGETKEY;
 				else if (oChild != null)
 				{
@@ -518,9 +518,9 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("BLDGFLOOR");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IBuildingFloor)oChild).FloorDetailKey = _vehicleBaseData.BLDGFLOOR;
 				else if (oChild != null)
 				{
@@ -603,9 +603,9 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("BLDGROOM");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IBuildingRoom)oChild).RoomDetailKey = _vehicleBaseData.BLDGROOM;
 				else if (oChild != null)
 				{
@@ -688,9 +688,9 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("DISTRICT");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetDistrict", "District", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetDistrict", "District", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IFleetDistrict)oChild).Code = _vehicleBaseData.DISTRICT;
 				else if (oChild != null)
 				{
@@ -888,9 +888,9 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("ENGINETYPE");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetEngineType", "EngineType", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetEngineType", "EngineType", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IFleetEngineType)oChild).Code = _vehicleBaseData.ENGINETYPE;
 				else if (oChild != null)
 				{
@@ -1265,9 +1265,9 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleBaseData.SetNotNull("LOC");
 				}
 
-				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetLocation", "Location", ref oChild, true);
-				// -30 means child was loaded
-				if (oResult[0].Code == -30L)
+				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetLocation", "Location", out oChild, true);
+				// 30 means the child was just created
+				if (oResult[0].Code == 30L)
 					((IFleetLocation)oChild).Code = _vehicleBaseData.LOC;
 				else if (oChild != null)
 				{

@@ -367,7 +367,7 @@ namespace Welririx.Core.Business
 			Audit("ADDBY", "ADDDTTM");
 			List<object> parameters = new List<object>();
 			List<string> columns = Schema.Columns.Keys.Where(column => UnderlyingDataStore.GetField(column) != null).ToList();
-			string values = string.Join(", ", columns.Select(column => Parameter(parameters, InsertValue(Schema.Columns[column]))));
+			string values = string.Join(", ", columns.Select(column => Parameter(parameters, ColumnValue(Schema.Columns[column]))));
 			Database.Execute("INSERT INTO " + TableName + " (" + string.Join(", ", columns) + ") VALUES (" + values + ")", parameters);
 			UnderlyingDataStore.ClearDirty();
 			IsLoaded = true;
@@ -376,20 +376,17 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		/// <summary>The value a new row gets: the field's, else the column's default.</summary>
-		private object InsertValue(SchemaColumn column)
+		/// <summary>The value a row is written with: the field's, else the column's default (the field keeps no value).</summary>
+		private object ColumnValue(SchemaColumn column)
 		{
 			FieldInfo field = UnderlyingDataStore.GetField(column.Name);
 			object value = ToDb(field.GetValue(UnderlyingDataStore));
 			if (value != DBNull.Value || string.IsNullOrEmpty(column.DefaultValue) || column.DefaultValue.Contains("("))
 				return value;
-			object fallback = FromDb(column.DefaultValue, field.FieldType);
-			field.SetValue(UnderlyingDataStore, fallback);
-			UnderlyingDataStore.SetNotNull(column.Name);
-			return fallback;
+			return FromDb(column.DefaultValue, field.FieldType);
 		}
 
-		/// <summary>Checks the component and writes its changed columns.</summary>
+		/// <summary>Checks the component and writes its columns.</summary>
 		protected virtual Result UpdateInternal()
 		{
 			Result result = CheckAllRequired();
@@ -401,8 +398,8 @@ namespace Welririx.Core.Business
 			object[] keys = KeyValues();
 			List<object> parameters = new List<object>();
 			string set = string.Join(", ", Schema.Columns.Keys
-				.Where(column => UnderlyingDataStore.IsDirty(column) && !KeyColumns.Any(key => string.Equals(key.Column, column, StringComparison.OrdinalIgnoreCase)))
-				.Select(column => column + " = " + Parameter(parameters, ToDb(UnderlyingDataStore.GetField(column).GetValue(UnderlyingDataStore)))));
+				.Where(column => UnderlyingDataStore.GetField(column) != null && !KeyColumns.Any(key => string.Equals(key.Column, column, StringComparison.OrdinalIgnoreCase)))
+				.Select(column => column + " = " + Parameter(parameters, ColumnValue(Schema.Columns[column]))));
 			if (set.Length > 0 && keys != null && Database.Execute("UPDATE " + TableName + " SET " + set + " WHERE " + KeyWhere(parameters, keys), parameters) == 0)
 				keys = null;
 			if (keys == null)

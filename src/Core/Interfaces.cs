@@ -54,3 +54,11 @@ namespace Welririx.Core.Business
 		System.DateTime ExpireDate { get; set; }
 	}
 }
+
+namespace Welririx.Core.Data.Paging
+{
+	/// <summary>A collection that can be read a page at a time.</summary>
+	public interface IPager
+	{
+	}
+}
