@@ -47,8 +47,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 
 			loaded.District = new FleetDistrict { Code = "S" };
 			loaded.SetDataValue("UNITDESC", "Renamed");
-			Result u = loaded.Update();
-			Assert.True(u.IsSuccess, u.ToString());
+			Assert.True(loaded.Update().IsSuccess);
 			Vehicle updated = new Vehicle { AssetKey = vehicle.AssetKey };
 			Assert.Equal("S", updated.District.Code);
 			Assert.Equal("Renamed", updated.GetDataValue("UNITDESC"));
@@ -92,13 +91,13 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			Vehicle vehicle = NewVehicle("V-3", "NONE");
 			Result result = vehicle.Add();
 			Assert.False(result.IsSuccess);
-			Assert.Contains(result, item => item.Code == 1037000 + 6 || (item.Code >= 1037000 && item.Code < 1038000 && item.Message.Contains("District")));
+			Assert.Contains(result, item => item.Code == 1037007 && item.Message == "District does not exist in the database.");
 			Assert.Equal(0L, Execute("SELECT COUNT(*) FROM COMP WHERE COMPTYPE IS NOT NULL"));
 
 			FleetEquipment equipment = new FleetEquipment();
 			equipment.District = new FleetDistrict { Code = "NONE" };
 			Result equipmentResult = equipment.Add();
-			Assert.Contains(equipmentResult, item => item.Code >= 3344000 && item.Code < 3345000);
+			Assert.Contains(equipmentResult, item => item.Code == 3344006);
 		}
 
 		[Fact]
