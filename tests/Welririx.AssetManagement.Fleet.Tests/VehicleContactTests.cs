@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Welririx.AssetManagement.FleetMgmt;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Resources;
@@ -80,6 +81,28 @@ namespace Welririx.AssetManagement.Fleet.Tests
 
 			Assert.Equal(new[] { pat.ContactKey, sam.ContactKey }, contacts.Cast<VehicleContact>().Select(link => link.Contact.ContactKey).OrderBy(key => key));
 			Assert.All(contacts.Cast<VehicleContact>(), link => Assert.Equal(vehicle.AssetKey, link.Vehicle.AssetKey));
+		}
+
+		[Fact]
+		public void ServiceInspectionCollectionsReturnOnlyTheirAssetsInspections()
+		{
+			Asset vehicle = NewVehicle();
+			Asset equipment = new Asset { AssetType = 110 };
+			equipment.Add();
+			string insert = "INSERT INTO SERVICEINSPECTION (INSPKEY, COMPKEY, INSPDATE, DESCRIPT) VALUES (@p0, @p1, @p2, @p3)";
+			Execute(insert, 1, vehicle.AssetKey, "2024-01-05 00:00:00", "Brakes");
+			Execute(insert, 2, vehicle.AssetKey, "2024-06-05 00:00:00", "Lights");
+			Execute(insert, 3, equipment.AssetKey, "2024-03-01 00:00:00", "Hydraulics");
+
+			VEHServiceInspectionCollection vehicleInspections = new VEHServiceInspectionCollection { Asset = vehicle.AssetKey };
+			vehicleInspections.Load();
+			FEQServiceInspectionCollection equipmentInspections = new FEQServiceInspectionCollection { Asset = equipment.AssetKey };
+			equipmentInspections.Load();
+
+			Assert.Equal(new[] { "Brakes", "Lights" }, vehicleInspections.Cast<ServiceInspection>().Select(inspection => inspection.Description).OrderBy(text => text));
+			ServiceInspection only = (ServiceInspection)Assert.Single(equipmentInspections);
+			Assert.Equal("Hydraulics", only.Description);
+			Assert.Equal(new DateTime(2024, 3, 1), only.InspectionDate);
 		}
 	}
 }
