@@ -40,3 +40,24 @@ Check("Load districts", districts.Load());
 foreach (IComponentCode code in districts)
 	Console.WriteLine("  district '" + code.Code + "': " + code.Description);
 Console.WriteLine("Adding NORTH again: " + new FleetDistrict { Code = "NORTH", Description = "Twice" }.Add());
+
+// Vehicle contacts and service inspections
+{
+	Welririx.AssetManagement.Asset asset = new Welririx.AssetManagement.Asset { AssetType = 37 };
+	Check("Add asset", asset.Add());
+	Welririx.Resources.Contact contact = new Welririx.Resources.Contact { Name = "Pat Driver" };
+	Check("Add contact Pat Driver", contact.Add());
+	Check("Link contact to asset " + asset.AssetKey, new VehicleContact { Contact = contact, Vehicle = asset }.Add());
+	Check("Add inspection", new Welririx.AssetManagement.FleetMgmt.ServiceInspection { Asset = asset.AssetKey, InspectionDate = new DateTime(2024, 5, 1), Description = "Brakes" }.Add());
+	VehicleContactCollection contacts = new VehicleContactCollection { Vehicle = asset.AssetKey };
+	Check("Load asset's contacts", contacts.Load());
+	foreach (VehicleContact link in contacts)
+	{
+		link.Contact.LoadByKey();
+		Console.WriteLine("  contact " + link.Contact.ContactKey + ": " + link.Contact.Name);
+	}
+	Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection inspections = new Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection { Asset = asset.AssetKey };
+	Check("Load asset's inspections", inspections.Load());
+	foreach (Welririx.AssetManagement.FleetMgmt.ServiceInspection inspection in inspections)
+		Console.WriteLine("  inspection " + inspection.InspectionDate.ToString("yyyy-MM-dd") + ": " + inspection.Description);
+}
