@@ -110,6 +110,8 @@ namespace Welririx.Core.Business
 		/// <summary>Reads a column value by name.</summary>
 		public virtual object GetDataValue(string name)
 		{
+			if (CanAutoLoad(name))
+				LoadByKey();
 			return UnderlyingDataStore.GetField(name)?.GetValue(UnderlyingDataStore);
 		}
 
