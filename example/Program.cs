@@ -3,9 +3,12 @@
 using System;
 using System.IO;
 using Microsoft.Data.Sqlite;
+using Welririx.AssetManagement;
 using Welririx.AssetManagement.Fleet;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Property;
+using Welririx.Resources;
 
 string path = Path.Combine(Path.GetTempPath(), "fleet-example.db");
 File.Delete(path);
@@ -18,46 +21,56 @@ using (SqliteConnection connection = new SqliteConnection(ServerApplication.Conn
 	command.ExecuteNonQuery();
 }
 
-Result Check(string job, Result result)
+void Check(string job, Result result)
 {
 	Console.WriteLine(job + ": " + result);
 	if (!result.IsSuccess)
 		Environment.Exit(1);
-	return result;
 }
 
 // Code tables
-FleetDistrict district = new FleetDistrict { Code = "NORTH", Description = "North district" };
-Check("Add district NORTH", district.Add());
-Check("Add area CENTRAL", new FleetArea { Code = "CENTRAL", Description = "Central area" }.Add());
+Check("Add district NORTH", new FleetDistrict { Code = "NORTH", Description = "North district" }.Add());
 Check("Add vehicle type TRUCK", new VehicleType { Code = "TRUCK", Description = "Truck" }.Add());
-FleetDistrict loaded = new FleetDistrict { Code = "NORTH" };
-Console.WriteLine("Loaded district NORTH: " + loaded.Description + ", effective: " + loaded.IsEffective);
-loaded.Description = "North side";
-Check("Update district NORTH", loaded.Update());
-FleetDistrictCollection districts = new FleetDistrictCollection();
-Check("Load districts", districts.Load());
-foreach (IComponentCode code in districts)
-	Console.WriteLine("  district '" + code.Code + "': " + code.Description);
+Check("Add equipment type PUMP", new FleetEquipmentType { Code = "PUMP", Description = "Pump" }.Add());
+FleetDistrict district = new FleetDistrict { Code = "NORTH" };
+district.Description = "North side";
+Check("Update district NORTH", district.Update());
 Console.WriteLine("Adding NORTH again: " + new FleetDistrict { Code = "NORTH", Description = "Twice" }.Add());
 
+// Vehicles and fleet equipment
+Vehicle vehicle = new Vehicle { District = district, UnitType = new VehicleType { Code = "TRUCK" } };
+vehicle.SetDataValue("UNITID", "TRK-1");
+Check("Add vehicle TRK-1", vehicle.Add());
+FleetEquipment pump = new FleetEquipment { District = district, UnitType = new FleetEquipmentType { Code = "PUMP" } };
+pump.SetDataValue("UNITID", "PMP-1");
+Check("Add equipment PMP-1", pump.Add());
+VehicleCollection northVehicles = new VehicleCollection();
+northVehicles.SetDataValue("DISTRICT", "NORTH");
+Check("Find the NORTH vehicles", northVehicles.Load());
+foreach (Vehicle found in northVehicles)
+	Console.WriteLine("  vehicle " + found.AssetKey + " " + found.GetDataValue("UNITID") + ": " + found.UnitType.Description + " in " + found.District.Description);
+
+// Install, readings, remove
+Check("Add address 10", new Address { AddressKey = 10 }.Add());
+vehicle.Address.AddressKey = 10;
+vehicle.InstalledDate = DateTime.Today.AddDays(-30);
+Check("Install TRK-1 at address 10", vehicle.InstallAsset());
+for (int day = 3; day >= 1; day--)
+	new UsageReading { AssetKey = vehicle.AssetKey, ReadingDateTime = DateTime.Today.AddDays(-10 * day), Reading = 1000 - 100 * day }.Add();
+foreach (IComponent reading in vehicle.GetReadings(30))
+	Console.WriteLine("  reading " + vehicle.GetReadingDate(reading).ToString("yyyy-MM-dd") + ": " + vehicle.GetReadingValue(reading) + ", usage " + vehicle.GetUsage(reading));
+Console.WriteLine("  usage exceptions: " + vehicle.CheckForAvgMonthlyUsageException());
+Check("Remove TRK-1", vehicle.RemoveAsset(DateTime.Today));
+
 // Vehicle contacts and service inspections
-{
-	Welririx.AssetManagement.Asset asset = new Welririx.AssetManagement.Asset { AssetType = 37 };
-	Check("Add asset", asset.Add());
-	Welririx.Resources.Contact contact = new Welririx.Resources.Contact { Name = "Pat Driver" };
-	Check("Add contact Pat Driver", contact.Add());
-	Check("Link contact to asset " + asset.AssetKey, new VehicleContact { Contact = contact, Vehicle = asset }.Add());
-	Check("Add inspection", new Welririx.AssetManagement.FleetMgmt.ServiceInspection { Asset = asset.AssetKey, InspectionDate = new DateTime(2024, 5, 1), Description = "Brakes" }.Add());
-	VehicleContactCollection contacts = new VehicleContactCollection { Vehicle = asset.AssetKey };
-	Check("Load asset's contacts", contacts.Load());
-	foreach (VehicleContact link in contacts)
-	{
-		link.Contact.LoadByKey();
-		Console.WriteLine("  contact " + link.Contact.ContactKey + ": " + link.Contact.Name);
-	}
-	Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection inspections = new Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection { Asset = asset.AssetKey };
-	Check("Load asset's inspections", inspections.Load());
-	foreach (Welririx.AssetManagement.FleetMgmt.ServiceInspection inspection in inspections)
-		Console.WriteLine("  inspection " + inspection.InspectionDate.ToString("yyyy-MM-dd") + ": " + inspection.Description);
-}
+Contact contact = new Contact { Name = "Pat Driver" };
+Check("Add contact Pat Driver", contact.Add());
+Check("Link Pat Driver to TRK-1", new VehicleContact { Contact = contact, Vehicle = new Asset { AssetKey = vehicle.AssetKey } }.Add());
+Check("Add inspection", new Welririx.AssetManagement.FleetMgmt.ServiceInspection { Asset = vehicle.AssetKey, InspectionDate = DateTime.Today, Description = "Brakes" }.Add());
+VehicleContactCollection contacts = new VehicleContactCollection { Vehicle = vehicle.AssetKey };
+Check("Load TRK-1's contacts", contacts.Load());
+foreach (VehicleContact link in contacts)
+	Console.WriteLine("  contact " + link.Contact.ContactKey + ": " + link.Contact.Name);
+Check("Load TRK-1's inspections", vehicle.ServiceInspections.Load());
+foreach (Welririx.AssetManagement.FleetMgmt.ServiceInspection inspection in vehicle.ServiceInspections)
+	Console.WriteLine("  inspection " + inspection.InspectionDate.ToString("yyyy-MM-dd") + ": " + inspection.Description);

@@ -184,10 +184,12 @@ namespace Welririx.AssetManagement
 				return Result.Success;
 			LocationHistory history = new LocationHistory { UserInfo = UserInfo };
 			Result result = history.GetInstalledAssetHistory(AssetKey);
-			if (result.IsSuccess && !result.IsNoDataFound)
+			if (result.IsNoDataFound)
+				result = Result.Success;
+			else if (result.IsSuccess)
 			{
 				history.RemovedDate = effectiveDate;
-				result += history.UpdateLocationHistory();
+				result = history.UpdateLocationHistory();
 			}
 			if (result.IsSuccess && !IsEmptyValue(addressKey) && addressKey != 1)
 				result += new LocationHistory { UserInfo = UserInfo, AssetKey = AssetKey, AddressKey = addressKey, InstalledDate = effectiveDate }.Add();

@@ -10,11 +10,12 @@ namespace Welririx.AssetManagement.Fleet.Tests
 {
 	public class VehicleContactTests : TestDatabase
 	{
+		/// <summary>A vehicle added through the Vehicle class, seen as the asset a contact links to.</summary>
 		private static Asset NewVehicle()
 		{
-			Asset vehicle = new Asset { AssetType = 37 };
+			Vehicle vehicle = new Vehicle();
 			Assert.True(vehicle.Add().IsSuccess);
-			return vehicle;
+			return new Asset { AssetKey = vehicle.AssetKey };
 		}
 
 		private static Contact NewContact(string name)
@@ -84,19 +85,20 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		}
 
 		[Fact]
-		public void ServiceInspectionCollectionsReturnOnlyTheirAssetsInspections()
+		public void AssetsServiceInspectionsAreThatAssetsOnly()
 		{
-			Asset vehicle = NewVehicle();
-			Asset equipment = new Asset { AssetType = 110 };
+			Vehicle vehicle = new Vehicle();
+			vehicle.Add();
+			FleetEquipment equipment = new FleetEquipment();
 			equipment.Add();
 			string insert = "INSERT INTO SERVICEINSPECTION (INSPKEY, COMPKEY, INSPDATE, DESCRIPT) VALUES (@p0, @p1, @p2, @p3)";
 			Execute(insert, 1, vehicle.AssetKey, "2024-01-05 00:00:00", "Brakes");
 			Execute(insert, 2, vehicle.AssetKey, "2024-06-05 00:00:00", "Lights");
 			Execute(insert, 3, equipment.AssetKey, "2024-03-01 00:00:00", "Hydraulics");
 
-			VEHServiceInspectionCollection vehicleInspections = new VEHServiceInspectionCollection { Asset = vehicle.AssetKey };
+			IVEHServiceInspectionCollection vehicleInspections = vehicle.ServiceInspections;
 			vehicleInspections.Load();
-			FEQServiceInspectionCollection equipmentInspections = new FEQServiceInspectionCollection { Asset = equipment.AssetKey };
+			IFEQServiceInspectionCollection equipmentInspections = equipment.ServiceInspections;
 			equipmentInspections.Load();
 
 			Assert.Equal(new[] { "Brakes", "Lights" }, vehicleInspections.Cast<ServiceInspection>().Select(inspection => inspection.Description).OrderBy(text => text));
