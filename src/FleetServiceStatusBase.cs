@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.Fleet
@@ -12,63 +11,19 @@ namespace Welririx.AssetManagement.Fleet
 	/// The code, description and dates come from ComponentCode; FleetServiceStatus is the class callers create.
 	/// </summary>
 	[Serializable]
-	public abstract class FleetServiceStatusBase : ComponentCode, IFleetServiceStatusBase
+	public abstract class FleetServiceStatusBase : ComponentCode<FleetServiceStatusBase.FleetServiceStatusBaseData>, IFleetServiceStatusBase
 	{
-		// the underlying data with which the component works
-		private FleetServiceStatusBaseData _fleetServiceStatusBaseData = new FleetServiceStatusBaseData();
-		// the schema, built once and shared by every instance
-		protected static SchemaTable m_SchemaTable;
-		private static readonly object m_SchemaTableSync = new object();
+		protected FleetServiceStatusBase() : base("FLEETSERVICESTATUS", "FleetServiceStatus", 10) { }
 
-		protected FleetServiceStatusBase() : base()
-		{
-			Init("FLEETSERVICESTATUS", "FleetServiceStatus", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _fleetServiceStatusBaseData;
-			SetDefaultValues();
-		}
-
-		protected FleetServiceStatusBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("FLEETSERVICESTATUS", "FleetServiceStatus", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _fleetServiceStatusBaseData;
-			SetDefaultValues();
-		}
+		protected FleetServiceStatusBase(SerializationInfo info, StreamingContext context) : base("FLEETSERVICESTATUS", "FleetServiceStatus", 10, info, context) { }
 
 		/// <summary>The licensed Welririx product this code table belongs to.</summary>
 		public override string SystemLicense => "Asset Fleet";
 
-		public override IComponentData UnderlyingDataStore => _fleetServiceStatusBaseData;
-
-		/// <summary>Sets every column back to no value.</summary>
-		public override void SetDefaultValues()
-		{
-			_fleetServiceStatusBaseData.INOUTSRV = NullDefault.StringDefault;
-			base.SetDefaultValues();
-		}
-
-		/// <summary>The schema of FLEETSERVICESTATUS: the standard code-table columns and INOUTSRV.</summary>
+		/// <summary>The schema of FLEETSERVICESTATUS.</summary>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			lock (m_SchemaTableSync)
-			{
-				if (m_SchemaTable == null)
-				{
-					SchemaTable table = CreateCodeSchemaTable("FLEETSERVICESTATUS", "FleetServiceStatus", "Welririx.AssetManagement.Fleet.FleetServiceStatus", 10);
-					AddColumn(table, "INOUTSRV", "InOutService", "V", 1);
-					m_SchemaTable = table;
-				}
-				oTable = m_SchemaTable;
-			}
-			return Result.Success;
-		}
-
-		/// <summary>The component's schema, with the columns of its parent classes.</summary>
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			Result result = GetSchemaTable(out oTable);
-			if (result.IsSuccess)
-				result = AppendParentClassColumnsToSchema(ref oTable);
-			return result;
+			return GetCodeSchemaTable("FLEETSERVICESTATUS", "FleetServiceStatus", "Welririx.AssetManagement.Fleet.FleetServiceStatus", 10, out oTable);
 		}
 
 		/// <summary>The column values: the eight standard columns and INOUTSRV.</summary>
@@ -77,10 +32,7 @@ namespace Welririx.AssetManagement.Fleet
 		{
 			/// <summary>Whether the status counts as in service or out of service.</summary>
 			public string INOUTSRV;
-
-			public FleetServiceStatusBaseData() : base(9)
-			{
-			}
+			public FleetServiceStatusBaseData() : base(9) { }
 		}
 	}
 }

@@ -199,6 +199,12 @@ namespace Welririx.Core.Business
 			return column;
 		}
 
+		/// <summary>The schema's data type of a field type: V text, T date and time, I integer, N number.</summary>
+		protected static string DataTypeOf(Type type)
+		{
+			return type == typeof(string) ? "V" : type == typeof(DateTime) ? "T" : type == typeof(int) ? "I" : "N";
+		}
+
 		#endregion
 
 		#region Database

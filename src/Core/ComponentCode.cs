@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.Serialization;
 using Welririx.Core.ComponentCode;
 using Welririx.Core.Data;
@@ -103,6 +104,78 @@ namespace Welririx.Core.Business
 				return (ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= DateTime.Now.Date)
 					&& (EffectiveDate == NullDefault.DateTimeDefault || EffectiveDate.Date <= DateTime.Now.Date);
 			}
+		}
+	}
+
+	/// <summary>
+	/// A code table whose data class holds the eight standard columns and its own: its schema is the standard
+	/// columns plus one per field the data class adds.
+	/// </summary>
+	[Serializable]
+	public abstract class ComponentCode<T> : ComponentCode where T : ComponentCodeData<T>, new()
+	{
+		private static SchemaTable s_schemaTable;
+		private static readonly object s_schemaTableSync = new object();
+		protected readonly T _data = new T();
+		private readonly string _commonId;
+		private readonly int _codeLength;
+
+		protected ComponentCode(string table, string commonId, int codeLength)
+		{
+			_commonId = commonId;
+			_codeLength = codeLength;
+			Setup(table);
+		}
+
+		protected ComponentCode(string table, string commonId, int codeLength, SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			_commonId = commonId;
+			_codeLength = codeLength;
+			Setup(table);
+		}
+
+		private void Setup(string table)
+		{
+			Init(table, _commonId, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _data;
+			SetDefaultValues();
+		}
+
+		public override IComponentData UnderlyingDataStore
+		{
+			get { return _data; }
+		}
+
+		/// <summary>Sets every column back to no value.</summary>
+		public override void SetDefaultValues()
+		{
+			_data.Clear();
+			base.SetDefaultValues();
+		}
+
+		/// <summary>The schema of the code table, built once.</summary>
+		protected static Result GetCodeSchemaTable(string table, string commonId, string moniker, int codeLength, out SchemaTable oTable)
+		{
+			lock (s_schemaTableSync)
+			{
+				if (s_schemaTable == null)
+				{
+					SchemaTable schema = CreateCodeSchemaTable(table, commonId, moniker, codeLength);
+					foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+						AddColumn(schema, field.Name, field.Name, DataTypeOf(field.FieldType), 0);
+					s_schemaTable = schema;
+				}
+				oTable = s_schemaTable;
+			}
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result result = GetCodeSchemaTable(m_sTableName, _commonId, GetType().FullName, _codeLength, out oTable);
+			if (result.IsSuccess)
+				result = AppendParentClassColumnsToSchema(ref oTable);
+			return result;
 		}
 	}
 }

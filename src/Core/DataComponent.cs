@@ -50,7 +50,7 @@ namespace Welririx.Core.Business
 			{
 				SchemaTable table = new SchemaTable { Name = m_sTableName, CommonID = GetType().Name, Moniker = GetType().FullName, TableType = TableType.BusinessDataTable };
 				foreach (FieldInfo field in typeof(T).GetFields())
-					AddColumn(table, field.Name, field.Name, field.FieldType == typeof(string) ? "V" : field.FieldType == typeof(DateTime) ? "T" : field.FieldType == typeof(int) ? "I" : "N", 0);
+					AddColumn(table, field.Name, field.Name, DataTypeOf(field.FieldType), 0);
 				table.PrimaryKeyColl.Add(KeyColumns[0].Column);
 				s_schemaTable = table;
 			}
