@@ -35,7 +35,6 @@ namespace Welririx.Core.Business
 			_descriptionColumn = descriptionColumn;
 			_effectiveColumn = effectiveColumn;
 			_expireColumn = expireColumn;
-			KeyColumns.Clear();
 			KeyColumns.Add(new DBRef(table, codeColumn));
 		}
 

@@ -50,7 +50,7 @@ namespace Welririx.Core
 		public static T NewComponent<T>() where T : class
 		{
 			Type wanted = typeof(T);
-			Type type = wanted.Assembly.GetTypes().Concat(AppDomain.CurrentDomain.GetAssemblies().SelectMany(SafeTypes))
+			Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(SafeTypes)
 				.Where(found => found.IsClass && !found.IsAbstract && wanted.IsAssignableFrom(found))
 				.OrderBy(found => "I" + found.Name == wanted.Name ? 0 : 1)
 				.FirstOrDefault();
