@@ -15,9 +15,6 @@ namespace Welririx.AssetManagement.Fleet
 
 		public FleetAxleType(SerializationInfo info, StreamingContext context) : base("FLEETAXLETYPE", "FleetAxleType", 10, info, context) { }
 
-		/// <summary>The licensed Welririx product this code table belongs to.</summary>
-		public override string SystemLicense => "Asset Fleet";
-
 		/// <summary>The column values: the eight standard columns.</summary>
 		[Serializable]
 		public class FleetAxleTypeData : ComponentCodeData<FleetAxleTypeData>

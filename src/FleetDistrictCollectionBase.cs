@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.Fleet
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
+	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;
 
 	/// <summary>

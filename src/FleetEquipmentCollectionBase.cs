@@ -35,11 +35,6 @@ namespace Welririx.AssetManagement.Fleet
 			get { return "Welririx.AssetManagement.Fleet.FleetEquipment"; }
 		}
 
-		public override string SystemLicense
-		{
-			get { return "Asset Fleet"; }
-		}
-
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _fleetEquipmentBaseData; }

@@ -17,9 +17,6 @@ namespace Welririx.AssetManagement.Fleet
 
 		protected FleetEquipmentTypeBase(SerializationInfo info, StreamingContext context) : base("FLEETEQUIPMENTTYPE", "FleetEquipmentType", 10, info, context) { }
 
-		/// <summary>The licensed Welririx product this code table belongs to.</summary>
-		public override string SystemLicense => "Asset Fleet";
-
 		/// <summary>The schema of FLEETEQUIPMENTTYPE.</summary>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

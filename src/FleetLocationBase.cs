@@ -17,9 +17,6 @@ namespace Welririx.AssetManagement.Fleet
 
 		protected FleetLocationBase(SerializationInfo info, StreamingContext context) : base("FLEETLOCATION", "FleetLocation", 6, info, context) { }
 
-		/// <summary>The licensed Welririx product this code table belongs to.</summary>
-		public override string SystemLicense => "Asset Fleet";
-
 		/// <summary>The schema of FLEETLOCATION.</summary>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

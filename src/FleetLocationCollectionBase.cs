@@ -5,6 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Welririx.Core.Data.Paging;
 using System.CodeDom.Compiler;
 
 

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Fleet

@@ -17,9 +17,6 @@ namespace Welririx.AssetManagement.Fleet
 
 		protected FleetServiceStatusBase(SerializationInfo info, StreamingContext context) : base("FLEETSERVICESTATUS", "FleetServiceStatus", 10, info, context) { }
 
-		/// <summary>The licensed Welririx product this code table belongs to.</summary>
-		public override string SystemLicense => "Asset Fleet";
-
 		/// <summary>The schema of FLEETSERVICESTATUS.</summary>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

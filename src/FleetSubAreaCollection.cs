@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 

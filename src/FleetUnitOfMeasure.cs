@@ -15,9 +15,6 @@ namespace Welririx.AssetManagement.Fleet
 
 		public FleetUnitOfMeasure(SerializationInfo info, StreamingContext context) : base("FLEETUNITOFMEASURE", "FleetUnitOfMeasure", 10, info, context) { }
 
-		/// <summary>The licensed Welririx product this code table belongs to.</summary>
-		public override string SystemLicense => "Asset Fleet";
-
 		/// <summary>The column values: the eight standard columns.</summary>
 		[Serializable]
 		public class FleetUnitOfMeasureData : ComponentCodeData<FleetUnitOfMeasureData>

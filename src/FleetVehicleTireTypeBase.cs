@@ -17,9 +17,6 @@ namespace Welririx.AssetManagement.Fleet
 
 		protected FleetVehicleTireTypeBase(SerializationInfo info, StreamingContext context) : base("FLEETVEHICLETIRETYPE", "FleetVehicleTireType", 10, info, context) { }
 
-		/// <summary>The licensed Welririx product this code table belongs to.</summary>
-		public override string SystemLicense => "Asset Fleet";
-
 		/// <summary>The schema of FLEETVEHICLETIRETYPE.</summary>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

@@ -6,6 +6,7 @@ using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using System.Xml.Serialization;
 

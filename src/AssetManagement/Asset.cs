@@ -36,12 +36,5 @@ namespace Welririx.AssetManagement
 			get { return (int)GetDataValue("COMPTYPE"); }
 			set { SetDataValue("COMPTYPE", value); }
 		}
-
-		/// <summary>The date the asset counts from.</summary>
-		public DateTime EffectiveDate
-		{
-			get { return (DateTime)GetDataValue("EFFDATE"); }
-			set { SetDataValue("EFFDATE", value); }
-		}
 	}
 }

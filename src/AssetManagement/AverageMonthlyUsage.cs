@@ -12,9 +12,9 @@ namespace Welririx.AssetManagement
 	public enum AvgMonthlyUsageExceptions
 	{
 		None = 0,
-		/// <summary>A reading lies below an earlier one: the lowest reading is not the earliest.</summary>
+		/// <summary>A reading lies below the earliest one.</summary>
 		OutOfBoundReading = 1,
-		/// <summary>The highest reading is not the latest one: a badly recorded max read.</summary>
+		/// <summary>A reading lies above the latest one: a badly recorded max read.</summary>
 		BadlyRecordedMaxRead = 2
 	}
 
@@ -131,9 +131,9 @@ namespace Welririx.AssetManagement
 		{
 			AssetAvgMonthlyUsageAttributes attributes = asset.AvgMonthlyUsageAttributes;
 			AvgMonthlyUsageExceptions exceptions = AvgMonthlyUsageExceptions.None;
-			if (attributes.MinRead != null && attributes.MinRead != attributes.EarliestRead)
+			if (attributes.MinRead != null && ((IUsageReading)attributes.MinRead).Reading < ((IUsageReading)attributes.EarliestRead).Reading)
 				exceptions |= AvgMonthlyUsageExceptions.OutOfBoundReading;
-			if (attributes.MaxRead != null && attributes.MaxRead != attributes.LatestRead)
+			if (attributes.MaxRead != null && ((IUsageReading)attributes.MaxRead).Reading > ((IUsageReading)attributes.LatestRead).Reading)
 				exceptions |= AvgMonthlyUsageExceptions.BadlyRecordedMaxRead;
 			return exceptions;
 		}

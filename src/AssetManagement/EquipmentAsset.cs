@@ -142,6 +142,7 @@ namespace Welririx.AssetManagement
 		public virtual Result Add(DateTime effectiveDate)
 		{
 			IAsset asset = AssetType;
+			asset.AssetKey = NullDefault.IntDefault;
 			Result result = asset.SetDataValue("EFFDATE", effectiveDate);
 			result += asset.Add();
 			if (!result.IsSuccess)

@@ -136,7 +136,7 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Sets every column back to no value, with no dirty columns.</summary>
+		/// <summary>Marks every column as having no value and none as dirty; derived classes reset the values first.</summary>
 		public virtual void SetDefaultValues()
 		{
 			UnderlyingDataStore.ClearNull();
@@ -183,8 +183,8 @@ namespace Welririx.Core.Business
 		protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
 
 		/// <summary>
-		/// Adds the columns of the parent classes to the component's schema. The table is shared by every
-		/// instance, so a column already there is not added again.
+		/// Adds the columns of the parent classes to the component's schema. The parent classes here keep their
+		/// columns in the derived class's schema, so none adds a column to the shared table.
 		/// </summary>
 		protected virtual Result AppendParentClassColumnsToSchema(ref SchemaTable oTable)
 		{
@@ -317,14 +317,19 @@ namespace Welririx.Core.Business
 
 		/// <summary>
 		/// True when the component should load itself before the column is used: its key is set, it was not
-		/// loaded, and no load was tried for that key yet.
+		/// loaded, no load was tried for that key yet, and it is not being filled (no other column was set).
 		/// </summary>
 		protected virtual bool CanAutoLoad(string name)
 		{
-			if (IsLoaded || KeyColumns.Any(key => string.Equals(key.Column, name, StringComparison.OrdinalIgnoreCase)))
+			if (IsLoaded || IsKey(name) || Schema.Columns.Keys.Any(column => !IsKey(column) && UnderlyingDataStore.IsDirty(column)))
 				return false;
 			string key = KeyText(KeyValues());
 			return key != null && key != _attemptedKey;
+		}
+
+		private bool IsKey(string column)
+		{
+			return KeyColumns.Any(key => string.Equals(key.Column, column, StringComparison.OrdinalIgnoreCase));
 		}
 
 		/// <summary>Checks that the row exists; an empty key has nothing to check and passes.</summary>
@@ -406,7 +411,7 @@ namespace Welririx.Core.Business
 			object[] keys = KeyValues();
 			List<object> parameters = new List<object>();
 			string set = string.Join(", ", Schema.Columns.Keys
-				.Where(column => UnderlyingDataStore.GetField(column) != null && !KeyColumns.Any(key => string.Equals(key.Column, column, StringComparison.OrdinalIgnoreCase)))
+				.Where(column => UnderlyingDataStore.GetField(column) != null && !IsKey(column))
 				.Select(column => column + " = " + Parameter(parameters, ColumnValue(Schema.Columns[column]))));
 			if (set.Length > 0 && keys != null && Database.Execute("UPDATE " + TableName + " SET " + set + " WHERE " + KeyWhere(parameters, keys), parameters) == 0)
 				keys = null;
@@ -515,17 +520,28 @@ namespace Welririx.Core.Business
 				return Result.Success;
 			if (!create)
 				return Result.Success;
-			child = ServerApplication.NewComponent(moniker, null, UserInfo);
-			SetChild(moniker, name, child);
+			child = Keep(name, ServerApplication.NewComponent(moniker, null, UserInfo));
 			return new Result(this, ResTable.Equals, ResultSeverity.Success, null);
 		}
 
+		/// <summary>Sets the child of that name to a copy of the component given, so that the two do not share changes.</summary>
 		protected Result SetChild(string moniker, string name, IComponent child)
 		{
-			_children[name] = child;
-			if (child is Component component)
-				component._parent = this;
+			Component copy = (Component)ServerApplication.NewComponent(moniker, null, UserInfo);
+			Component original = (Component)child;
+			original.UnderlyingDataStore.CopyTo(copy.UnderlyingDataStore);
+			copy.IsLoaded = original.IsLoaded;
+			copy.IsValid = original.IsValid;
+			copy._attemptedKey = original._attemptedKey;
+			Keep(name, copy);
 			return Result.Success;
+		}
+
+		private IComponent Keep(string name, IComponent child)
+		{
+			_children[name] = child;
+			((Component)child)._parent = this;
+			return child;
 		}
 
 		protected Result RemoveChild(string moniker, string name)
@@ -618,7 +634,8 @@ namespace Welririx.Core.Business
 			while (reader.MoveToContent() == XmlNodeType.Element)
 			{
 				string column = reader.LocalName;
-				string text = reader.ReadElementContentAsString();
+				string text = reader.GetAttribute("value");
+				reader.Skip();
 				FieldInfo field = UnderlyingDataStore.GetField(column);
 				if (field == null)
 					continue;
@@ -627,11 +644,12 @@ namespace Welririx.Core.Business
 					: Convert.ChangeType(text, field.FieldType, CultureInfo.InvariantCulture);
 				field.SetValue(UnderlyingDataStore, value);
 				UnderlyingDataStore.SetNotNull(column);
+				UnderlyingDataStore.SetDirty(column);
 			}
 			reader.ReadEndElement();
 		}
 
-		/// <summary>Writes each column that has a value as an element.</summary>
+		/// <summary>Writes each column that has a value as an element, the value in an attribute (which keeps blanks).</summary>
 		public void WriteXml(XmlWriter writer)
 		{
 			foreach (string column in Schema.Columns.Keys)
@@ -639,9 +657,11 @@ namespace Welririx.Core.Business
 				object value = UnderlyingDataStore.GetField(column)?.GetValue(UnderlyingDataStore);
 				if (IsEmptyValue(value))
 					continue;
-				writer.WriteElementString(column, value is DateTime date
+				writer.WriteStartElement(column);
+				writer.WriteAttributeString("value", value is DateTime date
 					? XmlConvert.ToString(date, XmlDateTimeSerializationMode.RoundtripKind)
 					: Convert.ToString(value, CultureInfo.InvariantCulture));
+				writer.WriteEndElement();
 			}
 		}
 

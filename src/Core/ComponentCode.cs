@@ -62,20 +62,6 @@ namespace Welririx.Core.Business
 			set { SetDataValue(_expireColumn, value); }
 		}
 
-		/// <summary>Sets the eight standard columns back to no value.</summary>
-		public override void SetDefaultValues()
-		{
-			_componentCodeData.ADDBY = NullDefault.StringDefault;
-			_componentCodeData.ADDDTTM = NullDefault.DateTimeDefault;
-			_componentCodeData.CODE = NullDefault.StringDefault;
-			_componentCodeData.DESCRIPT = NullDefault.StringDefault;
-			_componentCodeData.EFFDATE = NullDefault.DateTimeDefault;
-			_componentCodeData.EXPDATE = NullDefault.DateTimeDefault;
-			_componentCodeData.MODBY = NullDefault.StringDefault;
-			_componentCodeData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		/// <summary>
 		/// A schema of a code table with the eight standard columns (a code of codeLength characters);
 		/// a code table adds its own columns to it.

@@ -58,7 +58,7 @@ namespace Welririx.Core.Business
 				_items.Add(child);
 			});
 			IsLoaded = true;
-			return _items.Count == 0 ? Result.NoDataFound : Result.Success;
+			return Result.Success;
 		}
 
 		public override Result LoadByKey()

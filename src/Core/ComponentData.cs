@@ -20,6 +20,8 @@ namespace Welririx.Core.Business
 		void ClearNull();
 		/// <summary>Sets every column to its NullDefault, with no dirty column.</summary>
 		void Clear();
+		/// <summary>Copies the column values and flags into a data store of the same class.</summary>
+		void CopyTo(IComponentData to);
 		/// <summary>The public field that holds the column, or null.</summary>
 		FieldInfo GetField(string name);
 	}
@@ -66,9 +68,9 @@ namespace Welririx.Core.Business
 				field.SetValue(to, field.GetValue(from));
 		}
 
-		/// <summary>Copies all values of this data into another.</summary>
-		public void CopyTo(T to)
+		public void CopyTo(IComponentData data)
 		{
+			T to = (T)data;
 			Copy((T)this, to);
 			Array.Copy(_dirty, to._dirty, _dirty.Length);
 			Array.Copy(_null, to._null, _null.Length);

@@ -20,11 +20,6 @@ namespace Welririx.Core.Data
 		[ThreadStatic]
 		private static List<string> _names;
 
-		public static bool InTransaction
-		{
-			get { return _transaction != null; }
-		}
-
 		public static void Begin(string name)
 		{
 			if (_transaction == null)

@@ -39,17 +39,15 @@ namespace Welririx.Core.Business
 			return KeyColumns.Select(key => GetDataValue(key.Column)).ToArray();
 		}
 
-		/// <summary>Checks the link and, when a linked key changed, moves the row to the new keys before saving it.</summary>
+		/// <summary>
+		/// When a linked key changed, moves the row to the new keys, then checks and saves it (a failed check
+		/// rolls the move back with the caller's transaction).
+		/// </summary>
 		protected override Result UpdateInternal()
 		{
 			object[] rowKeys = _rowKeys;
 			if (rowKeys != null && !rowKeys.SequenceEqual(LinkKeys()))
 			{
-				Result result = CheckAllRequired();
-				if (result.IsSuccess)
-					result += CheckChildrenInDatabase();
-				if (!result.IsSuccess)
-					return result;
 				object[] keys = LinkKeys();
 				List<object> parameters = new List<object>();
 				string set = string.Join(", ", KeyColumns.Select((key, i) => key.Column + " = " + Parameter(parameters, keys[i])));

@@ -93,6 +93,9 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			Assert.False(result.IsSuccess);
 			Assert.Contains(result, item => item.Code == 1037007 && item.Message == "District does not exist in the database.");
 			Assert.Equal(0L, Execute("SELECT COUNT(*) FROM COMP WHERE COMPTYPE IS NOT NULL"));
+			NewVehicle("V-OTHER", "N").Add();
+			vehicle.District = new FleetDistrict { Code = "N" };
+			Assert.True(vehicle.Add().IsSuccess);
 
 			FleetEquipment equipment = new FleetEquipment();
 			equipment.District = new FleetDistrict { Code = "NONE" };

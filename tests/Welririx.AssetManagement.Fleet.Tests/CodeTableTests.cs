@@ -46,9 +46,11 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		{
 			Assert.True(District("EAST", "East").Add().IsSuccess);
 
-			Result second = District("EAST", "Again").Add();
+			FleetDistrict again = District("EAST", "Again");
+			Result second = again.Add();
 
 			Assert.False(second.IsSuccess);
+			Assert.Equal("Again", again.Description);
 			Assert.Contains(second, item => item.Code == 2031);
 			Assert.Equal(2L, Execute("SELECT COUNT(*) FROM FLEETDISTRICT"));
 			Assert.True(District("WEST", "West").Add().IsSuccess);
@@ -113,7 +115,8 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		[Fact]
 		public void ComponentRoundTripsThroughXml()
 		{
-			FleetDistrict district = District("X", "Ex");
+			District("X", "Stored").Add();
+			FleetDistrict district = District("X", " ");
 			district.ExpireDate = new DateTime(2030, 5, 6, 7, 8, 9);
 			XmlSerializer serializer = new XmlSerializer(typeof(FleetDistrict));
 			StringWriter writer = new StringWriter();
@@ -122,8 +125,10 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			FleetDistrict read = (FleetDistrict)serializer.Deserialize(new StringReader(writer.ToString()));
 
 			Assert.Equal("X", read.Code);
-			Assert.Equal("Ex", read.Description);
+			Assert.Equal(" ", read.Description);
 			Assert.Equal(district.ExpireDate, read.ExpireDate);
+			Assert.True(read.Update().IsSuccess);
+			Assert.Equal(" ", Execute("SELECT DESCRIPT FROM FLEETDISTRICT WHERE CODE = @p0", "X"));
 		}
 	}
 }

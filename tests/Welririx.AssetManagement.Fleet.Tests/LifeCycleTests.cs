@@ -91,6 +91,8 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			Assert.Equal(10L, OpenHistory(incoming.AssetKey));
 			Assert.Equal("2024-07-01 00:00:00", Execute("SELECT REMDATE FROM LOCHIST WHERE COMPKEY = @p0", outgoing.AssetKey));
 			Assert.Equal(1L, Execute("SELECT ADDRKEY FROM COMPVEH WHERE COMPKEY = @p0", outgoing.AssetKey));
+			Assert.True(incoming.Update().IsSuccess);
+			Assert.Equal("N", Execute("SELECT DISTRICT FROM COMPVEH WHERE COMPKEY = @p0", incoming.AssetKey));
 		}
 
 		[Fact]
@@ -157,7 +159,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		[Fact]
 		public void AverageMonthlyUsageExceptionsAreFlagged()
 		{
-			Vehicle rising = VehicleWithReadings((20, 100), (10, 160), (1, 200));
+			Vehicle rising = VehicleWithReadings((20, 100), (10, 200), (1, 200));
 			rising.GetReadings(30);
 			Assert.Equal(AvgMonthlyUsageExceptions.None, rising.CheckForAvgMonthlyUsageException());
 			Assert.Equal(200, ((IUsageReading)rising.AvgMonthlyUsageAttributes.MaxRead).Reading);
