@@ -58,7 +58,10 @@ Check("Install TRK-1 at address 10", vehicle.InstallAsset());
 for (int day = 3; day >= 1; day--)
 	new UsageReading { AssetKey = vehicle.AssetKey, ReadingDateTime = DateTime.Today.AddDays(-10 * day), Reading = 1000 - 100 * day }.Add();
 foreach (IComponent reading in vehicle.GetReadings(30))
-	Console.WriteLine("  reading " + vehicle.GetReadingDate(reading).ToString("yyyy-MM-dd") + ": " + vehicle.GetReadingValue(reading) + ", usage " + vehicle.GetUsage(reading));
+{
+	double usage = vehicle.GetUsage(reading);
+	Console.WriteLine("  reading " + vehicle.GetReadingDate(reading).ToString("yyyy-MM-dd") + ": " + vehicle.GetReadingValue(reading) + (usage == NullDefault.DoubleDefault ? "" : ", usage " + usage));
+}
 Console.WriteLine("  usage exceptions: " + vehicle.CheckForAvgMonthlyUsageException());
 Check("Remove TRK-1", vehicle.RemoveAsset(DateTime.Today));
 

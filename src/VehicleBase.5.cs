@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using System.Runtime;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;

@@ -27,7 +27,7 @@ namespace Welririx.AssetManagement
 	/// <summary>What the average monthly usage of an asset location is worked out from.</summary>
 	public class AssetAvgMonthlyUsageAttributes
 	{
-		public IComponentCollection Readings { get; set; }
+		public IComponentCollection Readings { get; set; } = new UsageReadingCollection();
 		public IComponent MinRead { get; set; }
 		public IComponent MaxRead { get; set; }
 		public IComponent EarliestRead { get; set; }

@@ -399,7 +399,7 @@ namespace Welririx.Core.Business
 			return FromDb(column.DefaultValue, field.FieldType);
 		}
 
-		/// <summary>Checks the component and writes its columns.</summary>
+		/// <summary>Checks the component and writes its columns that have a value or were changed.</summary>
 		protected virtual Result UpdateInternal()
 		{
 			Result result = CheckAllRequired();
@@ -411,7 +411,7 @@ namespace Welririx.Core.Business
 			object[] keys = KeyValues();
 			List<object> parameters = new List<object>();
 			string set = string.Join(", ", Schema.Columns.Keys
-				.Where(column => UnderlyingDataStore.GetField(column) != null && !IsKey(column))
+				.Where(column => UnderlyingDataStore.GetField(column) != null && !IsKey(column) && (!UnderlyingDataStore.IsNull(column) || UnderlyingDataStore.IsDirty(column)))
 				.Select(column => column + " = " + Parameter(parameters, ColumnValue(Schema.Columns[column]))));
 			if (set.Length > 0 && keys != null && Database.Execute("UPDATE " + TableName + " SET " + set + " WHERE " + KeyWhere(parameters, keys), parameters) == 0)
 				keys = null;
@@ -624,7 +624,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Reads the column values that <see cref="WriteXml"/> wrote.</summary>
-		public void ReadXml(XmlReader reader)
+		public virtual void ReadXml(XmlReader reader)
 		{
 			SetDefaultValues();
 			bool empty = reader.IsEmptyElement;
@@ -650,7 +650,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Writes each column that has a value as an element, the value in an attribute (which keeps blanks).</summary>
-		public void WriteXml(XmlWriter writer)
+		public virtual void WriteXml(XmlWriter writer)
 		{
 			foreach (string column in Schema.Columns.Keys)
 			{

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
+using System.Xml;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -70,6 +71,34 @@ namespace Welririx.Core.Business
 		protected override bool CanAutoLoad(string name)
 		{
 			return false;
+		}
+
+		/// <summary>Writes each child as an element that holds its column values.</summary>
+		public override void WriteXml(XmlWriter writer)
+		{
+			foreach (Component child in _items)
+			{
+				writer.WriteStartElement(child.GetType().Name);
+				child.WriteXml(writer);
+				writer.WriteEndElement();
+			}
+		}
+
+		/// <summary>Reads the children that <see cref="WriteXml"/> wrote, each created from the child moniker.</summary>
+		public override void ReadXml(XmlReader reader)
+		{
+			_items.Clear();
+			bool empty = reader.IsEmptyElement;
+			reader.ReadStartElement();
+			if (empty)
+				return;
+			while (reader.MoveToContent() == XmlNodeType.Element)
+			{
+				Component child = (Component)ServerApplication.NewComponent(ChildMoniker, null, UserInfo);
+				child.ReadXml(reader);
+				_items.Add(child);
+			}
+			reader.ReadEndElement();
 		}
 
 		public IEnumerator<IComponent> GetEnumerator()

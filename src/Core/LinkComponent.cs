@@ -41,7 +41,7 @@ namespace Welririx.Core.Business
 
 		/// <summary>
 		/// When a linked key changed, moves the row to the new keys, then checks and saves it (a failed check
-		/// rolls the move back with the caller's transaction).
+		/// rolls the move back with the caller's transaction, and the row keeps its keys until a save succeeds).
 		/// </summary>
 		protected override Result UpdateInternal()
 		{
@@ -53,7 +53,6 @@ namespace Welririx.Core.Business
 				string set = string.Join(", ", KeyColumns.Select((key, i) => key.Column + " = " + Parameter(parameters, keys[i])));
 				string where = string.Join(" AND ", KeyColumns.Select((key, i) => key.Column + " = " + Parameter(parameters, rowKeys[i])));
 				Database.Execute("UPDATE " + TableName + " SET " + set + " WHERE " + where, parameters);
-				IsLoaded = true;
 			}
 			return base.UpdateInternal();
 		}

@@ -42,6 +42,24 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		}
 
 		[Fact]
+		public void UpdateKeepsTheColumnsItWasNotGiven()
+		{
+			FleetDistrict stored = District("PU", "Before");
+			stored.EffectiveDate = new DateTime(2020, 2, 2);
+			stored.Add();
+
+			FleetDistrict district = new FleetDistrict();
+			district.Description = "After";
+			district.Code = "PU";
+			Assert.True(district.Update().IsSuccess);
+
+			FleetDistrict updated = new FleetDistrict { Code = "PU" };
+			Assert.Equal("After", updated.Description);
+			Assert.Equal(new DateTime(2020, 2, 2), updated.EffectiveDate);
+			Assert.Equal("tester", updated.GetDataValue("ADDBY"));
+		}
+
+		[Fact]
 		public void SecondAddOfACodeFailsAndIsRolledBack()
 		{
 			Assert.True(District("EAST", "East").Add().IsSuccess);
@@ -129,6 +147,22 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			Assert.Equal(district.ExpireDate, read.ExpireDate);
 			Assert.True(read.Update().IsSuccess);
 			Assert.Equal(" ", Execute("SELECT DESCRIPT FROM FLEETDISTRICT WHERE CODE = @p0", "X"));
+		}
+
+		[Fact]
+		public void LoadedCollectionRoundTripsThroughXml()
+		{
+			District("A", "a").Add();
+			District("B", "b").Add();
+			FleetDistrictCollection districts = new FleetDistrictCollection();
+			districts.Load();
+			XmlSerializer serializer = new XmlSerializer(typeof(FleetDistrictCollection));
+			StringWriter writer = new StringWriter();
+			serializer.Serialize(writer, districts);
+
+			FleetDistrictCollection read = (FleetDistrictCollection)serializer.Deserialize(new StringReader(writer.ToString()));
+
+			Assert.Equal(new[] { " :", "A:a", "B:b" }, read.Cast<IComponentCode>().Select(code => code.Code + ":" + code.Description).OrderBy(text => text));
 		}
 	}
 }

@@ -177,6 +177,14 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		}
 
 		[Fact]
+		public void AssetWhoseReadingsWereNotLoadedHasNoUsageException()
+		{
+			Vehicle vehicle = new Vehicle();
+			vehicle.Add();
+			Assert.Equal(AvgMonthlyUsageExceptions.None, vehicle.CheckForAvgMonthlyUsageException());
+		}
+
+		[Fact]
 		public void InstalledDateAtCurrentLocationFallsBackToTheInstalledDate()
 		{
 			Vehicle vehicle = new Vehicle();

@@ -49,6 +49,22 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		}
 
 		[Fact]
+		public void RelinkAfterARefusedRelinkSucceeds()
+		{
+			Asset vehicle = NewVehicle();
+			VehicleContact link = new VehicleContact { Contact = NewContact("Pat"), Vehicle = vehicle };
+			link.Add();
+			Contact second = NewContact("Sam");
+
+			link.Contact = new Contact { ContactKey = 777 };
+			Assert.Equal(2380001, link.Update()[0].Code);
+			link.Contact = second;
+
+			Assert.True(link.Update().IsSuccess);
+			Assert.Equal(second.ContactKey, Convert.ToInt32(Execute("SELECT CNTCTKEY FROM VEHCNTC WHERE VEHKEY = @p0", vehicle.AssetKey)));
+		}
+
+		[Fact]
 		public void LinkToAContactOrVehicleThatDoesNotExistFails()
 		{
 			Asset vehicle = NewVehicle();
