@@ -3446,7 +3446,7 @@ namespace Welririx.AssetManagement.Fleet
 						{
 							_fleetEquipmentBaseData.SetDirty("SPECINST_SEARCH");
 							_fleetEquipmentBaseData.SPECINST_SEARCH = (string)value;
-							InternalOnPropertyChanged("SPECINST", _fleetEquipmentBaseData.SPECINST);
+							InternalOnPropertyChanged("SPECINST_SEARCH", _fleetEquipmentBaseData.SPECINST_SEARCH);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -3886,7 +3886,7 @@ namespace Welririx.AssetManagement.Fleet
 			_fleetEquipmentBaseData.MTBFUOM = NullDefault.StringDefault;
 			_fleetEquipmentBaseData.OPERLIC = NullDefault.StringDefault;
 			_fleetEquipmentBaseData.OWN = NullDefault.StringDefault;
-			_fleetEquipmentBaseData.POSITION = 0;
+			_fleetEquipmentBaseData.POSITION = NullDefault.IntDefault;
 			_fleetEquipmentBaseData.PRCLKEY = NullDefault.IntDefault;
 			_fleetEquipmentBaseData.PURCCOST = NullDefault.DecimalDefault;
 			_fleetEquipmentBaseData.PURCDATE = NullDefault.DateTimeDefault;

@@ -1120,7 +1120,7 @@ namespace Welririx.AssetManagement.Fleet
 						{
 							_vehicleBaseData.SetDirty("SPECINST_SEARCH");
 							_vehicleBaseData.SPECINST_SEARCH = (string) value;
-							InternalOnPropertyChanged("SPECINST", _vehicleBaseData.SPECINST);
+							InternalOnPropertyChanged("SPECINST_SEARCH", _vehicleBaseData.SPECINST_SEARCH);
 						}
 						if (Component.IsEmptyValue(value)) _vehicleBaseData.SetNull("SPECINST_SEARCH");
 						else _vehicleBaseData.SetNotNull("SPECINST_SEARCH");

@@ -18,8 +18,7 @@ namespace Welririx.AssetManagement.Fleet
 
 		/// <summary>
 		/// Every vehicle column is set to the NullDefault value that matches its type: the string,
-		/// int, short, double, decimal or DateTime default. The only exception is POSITION, which
-		/// is set to 0.
+		/// int, short, double, decimal or DateTime default.
 		/// </summary>
 		public override void SetDefaultValues()
 		{
@@ -68,10 +67,7 @@ namespace Welririx.AssetManagement.Fleet
 			this._vehicleBaseData.MTBF = NullDefault.IntDefault;
 			this._vehicleBaseData.NOTIRES = NullDefault.ShortDefault;
 			this._vehicleBaseData.OWN = NullDefault.StringDefault;
-			// POSITION is reset to the literal 0 rather than to a NullDefault value like the other
-			// int columns such as PRCLKEY and SITEKEY. After a reset it therefore holds 0 and not
-			// the int empty marker.
-			this._vehicleBaseData.POSITION = 0;
+			this._vehicleBaseData.POSITION = NullDefault.IntDefault;
 			this._vehicleBaseData.PRCLKEY = NullDefault.IntDefault;
 			// PURCCOST is the only decimal column, and it takes the decimal default.
 			this._vehicleBaseData.PURCCOST = NullDefault.DecimalDefault;

@@ -1984,7 +1984,7 @@ namespace Welririx.AssetManagement.Fleet
             _vehicleBaseData.MTBF = NullDefault.IntDefault;
             _vehicleBaseData.NOTIRES = NullDefault.ShortDefault;
             _vehicleBaseData.OWN = NullDefault.StringDefault;
-            _vehicleBaseData.POSITION = 0;
+            _vehicleBaseData.POSITION = NullDefault.IntDefault;
             _vehicleBaseData.PRCLKEY = NullDefault.IntDefault;
             _vehicleBaseData.PURCCOST = NullDefault.DecimalDefault;
             _vehicleBaseData.PURCDATE = NullDefault.DateTimeDefault;

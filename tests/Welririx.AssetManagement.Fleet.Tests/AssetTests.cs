@@ -33,6 +33,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 		{
 			Vehicle vehicle = NewVehicle("V-1", "N");
 			vehicle.InstalledDate = new DateTime(2024, 3, 1);
+			Assert.Equal(NullDefault.IntDefault, vehicle.Position);
 			Result added = vehicle.Add();
 			Assert.True(added.IsSuccess, added.ToString());
 			Assert.Equal(37L, Execute("SELECT COMPTYPE FROM COMP WHERE COMPKEY = @p0", vehicle.AssetKey));
@@ -73,6 +74,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			equipment.SetDataValue("UNITID", "E-1");
 			equipment.District = new FleetDistrict { Code = "N" };
 			equipment.UnitType = new FleetEquipmentType { Code = "PUMP" };
+			Assert.Equal(NullDefault.IntDefault, equipment.Position);
 			Assert.True(equipment.Add().IsSuccess);
 			Assert.Equal(110L, Execute("SELECT COMPTYPE FROM COMP WHERE COMPKEY = @p0", equipment.AssetKey));
 
