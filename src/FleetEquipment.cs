@@ -38,7 +38,7 @@ namespace Welririx.AssetManagement.Fleet
         Result result = base.GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionCollection", "ServiceInspections", out component);
         // Code 30 is taken to mean that the child collection was created by this call, so its
         // Asset key is set once; a collection that already exists is returned unchanged.
-        if (result[0].Code == 30L)
+        if (result[0].Code == ResTable.ChildCreated)
         {
           ((IFEQServiceInspectionCollection)component).Asset = (int)GetDataValue("COMPKEY");
         }

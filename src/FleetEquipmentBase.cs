@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("AREA");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetArea", "Area", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetArea)component).Code = _fleetEquipmentBaseData.AREA;
 				}
@@ -438,7 +438,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("AVGMONUSGUOM");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "AverageMonthlyUsageUOM", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetUnitOfMeasure)component).Code = _fleetEquipmentBaseData.AVGMONUSGUOM;
 				}
@@ -507,7 +507,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("BUDGETKEY");
 				}
 				res = GetChild("Welririx.Resources.BudgetNumber", "Budget", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IBudgetNumberBase) (IBudgetNumber)component).BudgetNumberKey = _fleetEquipmentBaseData.BUDGETKEY;
 				}
@@ -625,7 +625,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("BLDGFLOOR");
 				}
 				res = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((Welririx.AssetManagement.Building.IBuildingFloorBase) (Welririx.AssetManagement.Building.IBuildingFloor)component).FloorDetailKey = _fleetEquipmentBaseData.BLDGFLOOR;
 				}
@@ -694,7 +694,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("BLDGROOM");
 				}
 				res = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((Welririx.AssetManagement.Building.IBuildingRoomBase) (Welririx.AssetManagement.Building.IBuildingRoom)component).RoomDetailKey = _fleetEquipmentBaseData.BLDGROOM;
 				}
@@ -763,7 +763,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("DISTRICT");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetDistrict", "District", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetDistrict)component).Code = _fleetEquipmentBaseData.DISTRICT;
 				}
@@ -930,7 +930,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("LOC");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetLocation", "Location", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetLocation)component).Code = _fleetEquipmentBaseData.LOC;
 				}
@@ -1146,7 +1146,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("OWN");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetOwnership)component).Code = _fleetEquipmentBaseData.OWN;
 				}
@@ -1215,7 +1215,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("SERVSTAT");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetServiceStatus)component).Code = _fleetEquipmentBaseData.SERVSTAT;
 				}
@@ -1333,7 +1333,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("SUBAREA");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetSubArea)component).Code = _fleetEquipmentBaseData.SUBAREA;
 				}
@@ -1402,7 +1402,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("SUBOFKEY");
 				}
 				res = GetChild("Welririx.AssetManagement.Asset", "SubunitOf", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((Welririx.AssetManagement.IAssetBase) (Welririx.AssetManagement.IAsset)component).AssetKey = _fleetEquipmentBaseData.SUBOFKEY;
 				}
@@ -1471,7 +1471,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("USGTOTUOM");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetUnitOfMeasure)component).Code = _fleetEquipmentBaseData.USGTOTUOM;
 				}
@@ -1540,7 +1540,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentBaseData.SetNotNull("UNITTYPE");
 				}
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "UnitType", out component, true);
-				if (res[0].Code == ResTable.Equals)
+				if (res[0].Code == ResTable.ChildCreated)
 				{
 					((IComponentCode) (IFleetEquipmentType)component).Code = _fleetEquipmentBaseData.UNITTYPE;
 				}

@@ -276,7 +276,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The child collection is loaded by type name and property name. When the first
                 // result code is 30, the collection is tied to this asset through its COMPKEY.
                 Result res = GetChild("Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection", "ServiceInspections", out child);
-                if (res[0].Code == 30)
+                if (res[0].Code == ResTable.ChildCreated)
                     ((Welririx.AssetManagement.FleetMgmt.IVEHServiceInspectionCollectionBase)((Welririx.AssetManagement.FleetMgmt.IVEHServiceInspectionCollection)child)).Asset = (int)GetDataValue("COMPKEY");
 
                 return (Welririx.AssetManagement.FleetMgmt.IVEHServiceInspectionCollection)child;

@@ -252,7 +252,7 @@ namespace Welririx.AssetManagement.Fleet
                 // The GetChild result decides which side wins. On code 30 the child takes its Code
                 // from the stored OWN value; on any other result with a child, the stored OWN
                 // value is overwritten from the child.
-                if (success[0].Code == 30)
+                if (success[0].Code == ResTable.ChildCreated)
                 {
                     ((IComponentCode)((IFleetOwnership)(child))).Code = _vehicleBaseData.OWN;
                 }
@@ -345,7 +345,7 @@ namespace Welririx.AssetManagement.Fleet
                 // SERVSTAT code; otherwise a non-null child overwrites SERVSTAT and raises a
                 // notification on each read.
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", out child, true);
-                if (success[0].Code == 30)
+                if (success[0].Code == ResTable.ChildCreated)
                 {
                     ((IComponentCode)((IFleetServiceStatus)(child))).Code = _vehicleBaseData.SERVSTAT;
                 }
@@ -466,7 +466,7 @@ namespace Welririx.AssetManagement.Fleet
                 // child; any other result with a child pulls the child's Code into SUBAREA and
                 // notifies.
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", out child, true);
-                if (success[0].Code == 30)
+                if (success[0].Code == ResTable.ChildCreated)
                 {
                     ((IComponentCode)((IFleetSubArea)(child))).Code = _vehicleBaseData.SUBAREA;
                 }
@@ -581,7 +581,7 @@ namespace Welririx.AssetManagement.Fleet
                 // otherwise a non-null child's Code replaces TIRETYPE and a notification is
                 // raised.
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetVehicleTireType", "TireType", out child, true);
-                if (success[0].Code == 30)
+                if (success[0].Code == ResTable.ChildCreated)
                 {
                     ((IComponentCode)((IFleetVehicleTireType)(child))).Code = _vehicleBaseData.TIRETYPE;
                 }
@@ -652,7 +652,7 @@ namespace Welririx.AssetManagement.Fleet
                 // otherwise a non-null child's Code replaces USGTOTUOM and a notification is
                 // raised.
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", out child, true);
-                if (success[0].Code == 30)
+                if (success[0].Code == ResTable.ChildCreated)
                 {
                     ((IComponentCode)((IFleetUnitOfMeasure)(child))).Code = _vehicleBaseData.USGTOTUOM;
                 }
@@ -723,7 +723,7 @@ namespace Welririx.AssetManagement.Fleet
                 // otherwise a non-null child's Code replaces TRANSMISSN and a notification is
                 // raised.
                 success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleTransmissionType", "TransmissionType", out child, true);
-                if (success[0].Code == 30)
+                if (success[0].Code == ResTable.ChildCreated)
                 {
                     ((IComponentCode)((IVehicleTransmissionType)(child))).Code = _vehicleBaseData.TRANSMISSN;
                 }
@@ -794,7 +794,7 @@ namespace Welririx.AssetManagement.Fleet
                 // otherwise a non-null child's Code replaces UNITTYPE and a notification is
                 // raised.
                 success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "UnitType", out child, true);
-                if (success[0].Code == 30)
+                if (success[0].Code == ResTable.ChildCreated)
                 {
                     ((IComponentCode)((IVehicleType)(child))).Code = _vehicleBaseData.UNITTYPE;
                 }

@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement.Fleet
 				// otherwise the child's code wins and is copied back.
 				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetArea", "Area", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IFleetArea)oChild).Code = _vehicleBaseData.AREA;
 				else if (oChild != null)
 				{
@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement.Fleet
 
 				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "AverageMonthlyUsageUOM", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IFleetUnitOfMeasure)oChild).Code = _vehicleBaseData.AVGMONUSGUOM;
 				else if (oChild != null)
 				{
@@ -284,7 +284,7 @@ namespace Welririx.AssetManagement.Fleet
 
 				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetAxleType", "AxleType", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IFleetAxleType)oChild).Code = _vehicleBaseData.AXLE;
 				else if (oChild != null)
 				{
@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement.Fleet
 				// existing one overwrites it.
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "Budget", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IBudgetNumber)oChild).BudgetNumberKey = _vehicleBaseData.BUDGETKEY;
 				else if (oChild != null)
 				{
@@ -520,7 +520,7 @@ namespace Welririx.AssetManagement.Fleet
 
 				oResult = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IBuildingFloor)oChild).FloorDetailKey = _vehicleBaseData.BLDGFLOOR;
 				else if (oChild != null)
 				{
@@ -605,7 +605,7 @@ namespace Welririx.AssetManagement.Fleet
 
 				oResult = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IBuildingRoom)oChild).RoomDetailKey = _vehicleBaseData.BLDGROOM;
 				else if (oChild != null)
 				{
@@ -690,7 +690,7 @@ namespace Welririx.AssetManagement.Fleet
 
 				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetDistrict", "District", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IFleetDistrict)oChild).Code = _vehicleBaseData.DISTRICT;
 				else if (oChild != null)
 				{
@@ -890,7 +890,7 @@ namespace Welririx.AssetManagement.Fleet
 
 				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetEngineType", "EngineType", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IFleetEngineType)oChild).Code = _vehicleBaseData.ENGINETYPE;
 				else if (oChild != null)
 				{
@@ -1267,7 +1267,7 @@ namespace Welririx.AssetManagement.Fleet
 
 				oResult = GetChild("Welririx.AssetManagement.Fleet.FleetLocation", "Location", out oChild, true);
 				// 30 means the child was just created
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResTable.ChildCreated)
 					((IFleetLocation)oChild).Code = _vehicleBaseData.LOC;
 				else if (oChild != null)
 				{

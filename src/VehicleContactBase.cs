@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleContactBaseData.SetNotNull("CNTCTKEY");
 				}
 				oResult = GetChild("Welririx.Resources.Contact", "Contact", out oContact);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResTable.ChildCreated)
 				{
 					((IContactBase)(IContact)oContact).ContactKey = _vehicleContactBaseData.CNTCTKEY;
 				}
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement.Fleet
 					_vehicleContactBaseData.SetNotNull("VEHKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Vehicle", out oVehicle);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResTable.ChildCreated)
 				{
 					((IAssetBase)(IAsset)oVehicle).AssetKey = _vehicleContactBaseData.VEHKEY;
 				}

@@ -55,7 +55,7 @@ namespace Welririx.Core
 	public static class ResTable
 	{
 		/// <summary>The child was not there and has just been created.</summary>
-		public new const long Equals = 30;
+		public const long ChildCreated = 30;
 	}
 }
 

@@ -512,7 +512,7 @@ namespace Welririx.Core.Business
 
 		/// <summary>
 		/// Gets the child of that name. When absent and create is true, the child is created from the moniker and
-		/// the result's first code is <see cref="ResTable.Equals"/> (30).
+		/// the result's first code is <see cref="ResTable.ChildCreated"/> (30).
 		/// </summary>
 		protected Result GetChild(string moniker, string name, out IComponent child, bool create)
 		{
@@ -521,7 +521,7 @@ namespace Welririx.Core.Business
 			if (!create)
 				return Result.Success;
 			child = Keep(name, ServerApplication.NewComponent(moniker, null, UserInfo));
-			return new Result(this, ResTable.Equals, ResultSeverity.Success, null);
+			return new Result(this, ResTable.ChildCreated, ResultSeverity.Success, null);
 		}
 
 		/// <summary>Sets the child of that name to a copy of the component given, so that the two do not share changes.</summary>
@@ -559,7 +559,7 @@ namespace Welririx.Core.Business
 			if (CanAutoLoad(column))
 				LoadByKey();
 			Result result = GetChild(moniker, name, out IComponent child, true);
-			if (result[0].Code == ResTable.Equals)
+			if (result[0].Code == ResTable.ChildCreated)
 				child.SetDataValue(childColumn, GetDataValue(column));
 			else if (!Equals(GetDataValue(column), child.GetDataValue(childColumn)))
 				SetDataValue(column, child.GetDataValue(childColumn));
