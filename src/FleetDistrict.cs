@@ -55,7 +55,7 @@ namespace Welririx.AssetManagement.Fleet
                     // sees the failure that was raised, followed by a 2031 error carrying the
                     // exception.
                     result += RollBackTransaction("A_1052_3098");
-                    result += new Result(2031, ResultSeverity.Error, exception);
+                    result += new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, exception);
                 }
 			}
 			return result;
@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Fleet
                 catch (Exception exception)
                 {
                     result += RollBackTransaction("U_1052_3098");
-                    result += new Result(2032, ResultSeverity.Error, exception);
+                    result += new Result(ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, exception);
                 }
            }
 
@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.Fleet
                 catch (Exception exception)
                 {
                     result += RollBackTransaction("D_1052_3098");
-                    result += new Result(2033, ResultSeverity.Error, exception);
+                    result += new Result(ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, exception);
                 }
             }
 			return result;

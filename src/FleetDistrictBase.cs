@@ -377,7 +377,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 	             	break;
 				case "ADDDTTM":
 	               	if(CanAutoLoad(name))
@@ -400,7 +400,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 	             	break;
 				case "CODE":
 	               	if(value is string)
@@ -424,7 +424,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 	             	break;
 				case "DESCRIPT":
 	               	if(CanAutoLoad(name))
@@ -447,7 +447,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 	             	break;
 				case "EFFDATE":
 	               	if(CanAutoLoad(name))
@@ -470,7 +470,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 	             	break;
 				case "EXPDATE":
 	               	if(CanAutoLoad(name))
@@ -493,7 +493,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 	             	break;
 				case "MODBY":
 	               	if(CanAutoLoad(name))
@@ -516,7 +516,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 	             	break;
 				case "MODDTTM":
 	               	if(CanAutoLoad(name))
@@ -539,7 +539,7 @@ namespace Welririx.AssetManagement.Fleet
 
 	               	}
 	             	else
-	               		result = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+	               		result = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 	             	break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -502,7 +502,7 @@ namespace Welririx.AssetManagement.Fleet
         catch (Exception e)
         {
           returnData += RollBackTransaction("A_1052_3344");
-          returnData += new Result(2031L, ResultSeverity.Error, e);
+          returnData += new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, e);
         }
       }
 
@@ -533,7 +533,7 @@ namespace Welririx.AssetManagement.Fleet
         catch (Exception e)
         {
           returnData += RollBackTransaction("U_1052_3344");
-          returnData += new Result(2032L, ResultSeverity.Error, e);
+          returnData += new Result(ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, e);
         }
 
       }

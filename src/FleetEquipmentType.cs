@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.Fleet
 					lr_Result += this.RollBackTransaction("A_1052_3554");
 					// The exception's error result is added after the rollback result, so the
 					// caller receives both outcomes combined.
-					lr_Result += new Result(2031L, ResultSeverity.Error, e);
+					lr_Result += new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}
 			return lr_Result;
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception e)
 				{
 					lr_Result += this.RollBackTransaction("U_1052_3554");
-					lr_Result += new Result(2032L, ResultSeverity.Error, e);
+					lr_Result += new Result(ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}
 			return lr_Result;
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception e)
 				{
 					lr_Result += this.RollBackTransaction("D_1052_3554");
-					lr_Result += new Result(2033L, ResultSeverity.Error, e);
+					lr_Result += new Result(ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}
 			return lr_Result;

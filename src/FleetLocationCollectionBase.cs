@@ -282,7 +282,7 @@ using System.CodeDom.Compiler;
 					}
 					else
 					{
-						_returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+						_returnValue = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -411,7 +411,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -441,7 +441,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -472,7 +472,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -502,7 +502,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -532,7 +532,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -562,7 +562,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -592,7 +592,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -622,7 +622,7 @@ column.HasCheckConstraint = false;
                     }
                     else
                     {
-                         retVal = new Result(28011,
+                         retVal = new Result(ErrorCodes.INVALID_VALUE,
                                              ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue",
                                                              name,
@@ -707,7 +707,7 @@ column.HasCheckConstraint = false;
 				catch( Exception e )
 				{
 					retResult += RollBackTransaction( "A_1052_3101" );
-					retResult += new Result( 2031, ResultSeverity.Error, e ); 
+					retResult += new Result( ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, e ); 
 				}
         	}
 
@@ -742,7 +742,7 @@ column.HasCheckConstraint = false;
 				catch( Exception e )
 				{
 					retResult += RollBackTransaction( "U_1052_3101" );
-					retResult += new Result( 2032, ResultSeverity.Error, e ); 
+					retResult += new Result( ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, e ); 
 				}
         	}
 
@@ -777,7 +777,7 @@ column.HasCheckConstraint = false;
 				catch( Exception e )
 				{
 					retResult += RollBackTransaction( "D_1052_3101" );
-					retResult += new Result( 2033, ResultSeverity.Error, e ); 
+					retResult += new Result( ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, e ); 
 				}
         	}
 

@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.Fleet
                         }
                         else
                         {
-                            retVal = new Result(28011,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                            retVal = new Result(ErrorCodes.INVALID_VALUE,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                         }
                         break;
                     }

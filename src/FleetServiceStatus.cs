@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Fleet
 					// An exception leaves the transaction open, so roll back before reporting
 					// error 2031 with the exception attached.
 					oResult = oResult + base.RollBackTransaction("A_1052_3094");
-					oResult = oResult + new Result(2031, ResultSeverity.Error, eExc);
+					oResult = oResult + new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, eExc);
 				}
 			}
 			// Begin failure is returned as is; no rollback is tried because nothing was started.
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Fleet
 				{
 					oResult = oResult + base.RollBackTransaction("U_1052_3094");
 					// Same pattern as Add, reported as error 2032.
-					oResult = oResult + new Result(2032, ResultSeverity.Error, eExc);
+					oResult = oResult + new Result(ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, eExc);
 				}
 			}
 			return oResult;
@@ -108,7 +108,7 @@ namespace Welririx.AssetManagement.Fleet
 				{
 					oResult = oResult + base.RollBackTransaction("D_1052_3094");
 					// Same pattern as Add, reported as error 2033.
-					oResult = oResult + new Result(2033, ResultSeverity.Error, eExc);
+					oResult = oResult + new Result(ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, eExc);
 				}
 			}
 			return oResult;

@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement.Fleet
                     // result is combined with the existing result before the exception is wrapped
                     // as error 2031.
                     result = result + this.RollBackTransaction("A_1052_3097");
-                    result = result + new Result(2031, ResultSeverity.Error, e);
+                    result = result + new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, e);
                 }
             }
 			return result;
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Fleet
                 catch (Exception e)
                 {
                     result = result + this.RollBackTransaction("U_1052_3097");
-                    result = result + new Result(2032, ResultSeverity.Error, e);
+                    result = result + new Result(ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, e);
                 }
             }
 			return result;
@@ -136,7 +136,7 @@ namespace Welririx.AssetManagement.Fleet
                 catch (Exception e)
                 {
                     result = result + this.RollBackTransaction("D_1052_3097");
-                    result = result + new Result(2033, ResultSeverity.Error, e);
+                    result = result + new Result(ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, e);
                 }
             }
 			return result;

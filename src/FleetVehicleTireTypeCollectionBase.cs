@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement.Fleet {
                         }
                     }
                     else {
-                        rc = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        rc = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 default:

@@ -785,7 +785,7 @@ namespace Welririx.AssetManagement.Fleet
                     // On an exception the rollback runs before the failure is recorded, which is
                     // the reverse of the order used in UpdateAsset.
                     res += RollBackTransaction("A_1052_1037");
-                    res += new Result(2031, ResultSeverity.Failure, e);
+                    res += new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Failure, e);
                 }
             }
 
@@ -825,7 +825,7 @@ namespace Welririx.AssetManagement.Fleet
                     res += RollBackTransaction("U_1052_1037");
 
                     res += new Result(
-                        2032,
+                        ErrorCodes.UPDATE_EXCEPTION,
                         ResultSeverity.Failure, e);
 
                 }

@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.Fleet
           // the field. Callers that need the field must read the message or the order of entries,
           // not the number.
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "Area")));
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.AverageMonthlyUsageUOM).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "AverageMonthlyUsageUOM")));
@@ -131,7 +131,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.AxleType).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "AxleType")));
@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.Budget).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "Budget")));
@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.BuildingFloor).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "BuildingFloor")));
@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.BuildingRoom).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "BuildingRoom")));
@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.District).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "District")));
@@ -289,7 +289,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.EngineType).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "EngineType")));
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.Location).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "Location")));
@@ -353,7 +353,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.Ownership).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "Ownership")));
@@ -384,7 +384,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.ServiceStatus).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "ServiceStatus")));
@@ -416,7 +416,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.SubArea).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "SubArea")));
@@ -447,7 +447,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.TireType).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "TireType")));
@@ -479,7 +479,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.TotalUsageUOM).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "TotalUsageUOM")));
@@ -511,7 +511,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.TransmissionType).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "TransmissionType")));
@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement.Fleet
           ((IReadOnlyComponent)this.UnitType).IsLoaded)
         {
           returnValue = returnValue.Add(
-            new Result(2029,
+            new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION,
             ResultSeverity.Error,
             LoadLocalString("Component_ErrorNotEffective",
             "UnitType")));

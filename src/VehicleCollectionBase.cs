@@ -1252,7 +1252,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1280,7 +1280,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1308,7 +1308,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1336,7 +1336,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1364,7 +1364,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1392,7 +1392,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1420,7 +1420,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1450,7 +1450,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1478,7 +1478,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1506,7 +1506,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1534,7 +1534,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1562,7 +1562,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1590,7 +1590,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1618,7 +1618,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1646,7 +1646,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1674,7 +1674,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1702,7 +1702,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1730,7 +1730,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1758,7 +1758,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1786,7 +1786,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1814,7 +1814,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1842,7 +1842,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1870,7 +1870,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1898,7 +1898,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 }
@@ -1926,7 +1926,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 }

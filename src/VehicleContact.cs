@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.Fleet
 					// An exception rolls back first, then records the exception, so the caller
 					// sees both outcomes in one result.
 					oResult += this.RollBackTransaction("A_1052_2380");
-					oResult += new Result((long)ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, oEx);
+					oResult += new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, oEx);
 				}
 			}
 			// If BeginTransaction fails, nothing is attempted and its result is returned
@@ -98,7 +98,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception oEx)
 				{
 					oResult += this.RollBackTransaction("U_1052_2380");
-					oResult += new Result((long)ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, oEx);
+					oResult += new Result(ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, oEx);
 				}
 			}
 			return oResult;
@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception oEx)
 				{
 					oResult += this.RollBackTransaction("D_1052_2380");
-					oResult += new Result((long)ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, oEx);
+					oResult += new Result(ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, oEx);
 				}
 			}
 			return oResult;

@@ -220,7 +220,7 @@ namespace Welririx.AssetManagement.Fleet
 				{
 					if (this.Contact.IsEffective == false && ((IReadOnlyComponent)Contact).IsLoaded == true)
 					{
-						res = res.Add(new Result((long)ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorNotEffective", "Contact")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorNotEffective", "Contact")));
 					}
 					else
 					{
@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement.Fleet
 				{
 					if (this.Vehicle.IsEffective == false && ((IReadOnlyComponent)Vehicle).IsLoaded == true)
 					{
-						res = res.Add(new Result((long)ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorNotEffective", "Vehicle")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorNotEffective", "Vehicle")));
 					}
 					else
 					{
@@ -480,7 +480,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else 
 					{
-						res = new Result((long)ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -510,7 +510,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else 
 					{
-						res = new Result((long)ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						res = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -539,7 +539,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else 
 					{
-						res = new Result((long)ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -569,7 +569,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else 
 					{
-						res = new Result((long)ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -599,7 +599,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else 
 					{
-						res = new Result((long)ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						res = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -628,7 +628,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else 
 					{
-						res = new Result((long)ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}

@@ -49,7 +49,7 @@ namespace Welririx.AssetManagement.Fleet
 					// An exception rolls back first, then adds error 2031 carrying the exception,
 					// so callers get a Result instead of a throw.
 					result += RollBackTransaction("A_1052_1160");
-					result += new Welririx.Core.Result(2031, Welririx.Core.ResultSeverity.Error, ex);
+					result += new Welririx.Core.Result(Welririx.Core.ErrorCodes.ADD_EXCEPTION, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("U_1052_1160");
-					result += new Welririx.Core.Result(2032, Welririx.Core.ResultSeverity.Error, ex);
+					result += new Welririx.Core.Result(Welririx.Core.ErrorCodes.UPDATE_EXCEPTION, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("D_1052_1160");
-					result += new Welririx.Core.Result(2033, Welririx.Core.ResultSeverity.Error, ex);
+					result += new Welririx.Core.Result(Welririx.Core.ErrorCodes.DELETE_EXCEPTION, Welririx.Core.ResultSeverity.Error, ex);
 				}
 			}
 			return result;

@@ -539,7 +539,7 @@ if (m_SchemaTable == null)
 					} // ( ( string )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					} // ( ( string )value )
@@ -569,7 +569,7 @@ if (m_SchemaTable == null)
 					} // ( ( System.DateTime )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					} // ( ( System.DateTime )value )
@@ -599,7 +599,7 @@ if (m_SchemaTable == null)
 					} // ( ( string )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					} // ( ( string )value )
@@ -629,7 +629,7 @@ if (m_SchemaTable == null)
 					} // ( ( string )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					} // ( ( string )value )
@@ -659,7 +659,7 @@ if (m_SchemaTable == null)
 					} // ( ( System.DateTime )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					} // ( ( System.DateTime )value )
@@ -689,7 +689,7 @@ if (m_SchemaTable == null)
 					} // ( ( System.DateTime )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					} // ( ( System.DateTime )value )
@@ -719,7 +719,7 @@ if (m_SchemaTable == null)
 					} // ( ( string )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					} // ( ( string )value )
@@ -749,7 +749,7 @@ if (m_SchemaTable == null)
 					} // ( ( System.DateTime )value )
 					else
 					{
-						oResult = new Result(28011,
+						oResult = new Result(ErrorCodes.INVALID_VALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					} // ( ( System.DateTime )value )

@@ -55,7 +55,7 @@ namespace Welririx.AssetManagement.Fleet
 					// An exception still rolls back the open transaction before error 2031 is
 					// appended, so a throw never leaves it open.
 					oResult += RollBackTransaction("A_1052_2596");
-					oResult += new Result(2031, ResultSeverity.Error, oException);
+					oResult += new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, oException);
 				}
 			}
 			return oResult;
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception oException)
 				{
 					oResult += RollBackTransaction("U_1052_2596");
-					oResult += new Result(2032, ResultSeverity.Error, oException);
+					oResult += new Result(ErrorCodes.UPDATE_EXCEPTION, ResultSeverity.Error, oException);
 				}
 			}
 			return oResult;
@@ -107,7 +107,7 @@ namespace Welririx.AssetManagement.Fleet
 				catch (Exception oException)
 				{
 					oResult += RollBackTransaction("D_1052_2596");
-					oResult += new Result(2033, ResultSeverity.Error, oException);
+					oResult += new Result(ErrorCodes.DELETE_EXCEPTION, ResultSeverity.Error, oException);
 				}
 			}
 			// The result is returned rather than thrown, so callers must check IsSuccess.
