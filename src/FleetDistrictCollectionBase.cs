@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-				        result = new Result(ComponentError.COMPONENT_ERROR_INVALID_PROPERTYVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -1819,7 +1819,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("AREA") && ((IComponent)Area).IsEffective == false && ((IReadOnlyComponent)Area).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Area")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Area")));
 				} else {Area = Area;}
 			}
 			if (AverageMonthlyUsageUOM!=null)
@@ -1832,7 +1832,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("AVGMONUSGUOM") && ((IComponent)AverageMonthlyUsageUOM).IsEffective == false && ((IReadOnlyComponent)AverageMonthlyUsageUOM).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "AverageMonthlyUsageUOM")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "AverageMonthlyUsageUOM")));
 				} else {AverageMonthlyUsageUOM = AverageMonthlyUsageUOM;}
 			}
 			if (Budget!=null)
@@ -1845,7 +1845,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("BUDGETKEY") && ((IComponent)Budget).IsEffective == false && ((IReadOnlyComponent)Budget).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Budget")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Budget")));
 				} else {Budget = Budget;}
 			}
 			if (BuildingFloor!=null)
@@ -1858,7 +1858,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("BLDGFLOOR") && ((IComponent)BuildingFloor).IsEffective == false && ((IReadOnlyComponent)BuildingFloor).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "BuildingFloor")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "BuildingFloor")));
 				} else {BuildingFloor = BuildingFloor;}
 			}
 			if (BuildingRoom!=null)
@@ -1871,7 +1871,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("BLDGROOM") && ((IComponent)BuildingRoom).IsEffective == false && ((IReadOnlyComponent)BuildingRoom).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "BuildingRoom")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "BuildingRoom")));
 				} else {BuildingRoom = BuildingRoom;}
 			}
 			if (District!=null)
@@ -1884,7 +1884,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("DISTRICT") && ((IComponent)District).IsEffective == false && ((IReadOnlyComponent)District).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "District")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "District")));
 				} else {District = District;}
 			}
 			if (Location!=null)
@@ -1897,7 +1897,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("LOC") && ((IComponent)Location).IsEffective == false && ((IReadOnlyComponent)Location).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Location")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Location")));
 				} else {Location = Location;}
 			}
 			if (Ownership!=null)
@@ -1910,7 +1910,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("OWN") && ((IComponent)Ownership).IsEffective == false && ((IReadOnlyComponent)Ownership).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Ownership")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Ownership")));
 				} else {Ownership = Ownership;}
 			}
 			if (ServiceStatus!=null)
@@ -1923,7 +1923,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("SERVSTAT") && ((IComponent)ServiceStatus).IsEffective == false && ((IReadOnlyComponent)ServiceStatus).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ServiceStatus")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ServiceStatus")));
 				} else {ServiceStatus = ServiceStatus;}
 			}
 			if (SubArea!=null)
@@ -1936,7 +1936,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("SUBAREA") && ((IComponent)SubArea).IsEffective == false && ((IReadOnlyComponent)SubArea).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "SubArea")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "SubArea")));
 				} else {SubArea = SubArea;}
 			}
 			if (SubunitOf!=null)
@@ -1949,7 +1949,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("SUBOFKEY") && ((IComponent)SubunitOf).IsEffective == false && ((IReadOnlyComponent)SubunitOf).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "SubunitOf")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "SubunitOf")));
 				} else {SubunitOf = SubunitOf;}
 			}
 			if (TotalUsageUOM!=null)
@@ -1962,7 +1962,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("USGTOTUOM") && ((IComponent)TotalUsageUOM).IsEffective == false && ((IReadOnlyComponent)TotalUsageUOM).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "TotalUsageUOM")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "TotalUsageUOM")));
 				} else {TotalUsageUOM = TotalUsageUOM;}
 			}
 			if (UnitType!=null)
@@ -1975,7 +1975,7 @@ namespace Welririx.AssetManagement.Fleet
 				} 
 				else if (this.IsDirty("UNITTYPE") && ((IComponent)UnitType).IsEffective == false && ((IReadOnlyComponent)UnitType).IsLoaded)
 				{
-						res = res.Add(new Result((int)ComponentRes.ErrorNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "UnitType")));
+						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "UnitType")));
 				} else {UnitType = UnitType;}
 			}
 			return res;
@@ -2411,7 +2411,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -2438,7 +2438,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "ADDRKEY":
@@ -2465,7 +2465,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ADDRQUAL":
@@ -2492,7 +2492,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "AREA":
@@ -2519,7 +2519,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "AVGMONUSG":
@@ -2546,7 +2546,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "AVGMONUSGUOM":
@@ -2573,7 +2573,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "BGTNO":
@@ -2600,7 +2600,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "BLDGFLOOR":
@@ -2627,7 +2627,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "BLDGROOM":
@@ -2654,7 +2654,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "BUDGETKEY":
@@ -2681,7 +2681,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "COMPKEY":
@@ -2707,7 +2707,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "COMPLEXKEY":
@@ -2734,7 +2734,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "DISTRICT":
@@ -2761,7 +2761,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "EXPBY":
@@ -2788,7 +2788,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "EXPDATE":
@@ -2815,7 +2815,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "EXPECTLIFE":
@@ -2842,7 +2842,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", Convert.ToString(value)));
 					}
 					break;
 				case "EXPECTLIFEUOM":
@@ -2869,7 +2869,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "INSTDATE":
@@ -2896,7 +2896,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "INTKEY":
@@ -2923,7 +2923,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "LOC":
@@ -2950,7 +2950,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MAPNO":
@@ -2977,7 +2977,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MFGDATE":
@@ -3004,7 +3004,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "MFGKEY":
@@ -3031,7 +3031,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -3058,7 +3058,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -3085,7 +3085,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "MODELNO":
@@ -3112,7 +3112,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MTBF":
@@ -3139,7 +3139,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MTBFUOM":
@@ -3166,7 +3166,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "OPERLIC":
@@ -3193,7 +3193,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "OWN":
@@ -3220,7 +3220,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "POSITION":
@@ -3247,7 +3247,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PRCLKEY":
@@ -3274,7 +3274,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PURCCOST":
@@ -3301,7 +3301,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				case "PURCDATE":
@@ -3328,7 +3328,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "SERNO":
@@ -3355,7 +3355,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SERVSTAT":
@@ -3382,7 +3382,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SITEKEY":
@@ -3409,7 +3409,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "SPECINST":
@@ -3436,7 +3436,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SPECINST_SEARCH":
@@ -3459,7 +3459,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SUBAREA":
@@ -3486,7 +3486,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "SUBOFKEY":
@@ -3513,7 +3513,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "UNITDESC":
@@ -3540,7 +3540,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "UNITID":
@@ -3569,7 +3569,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "UNITTYPE":
@@ -3596,7 +3596,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "USGAREAKEY":
@@ -3623,7 +3623,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "USGDATE":
@@ -3650,7 +3650,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "USGTOT":
@@ -3677,7 +3677,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "USGTOTUOM":
@@ -3704,7 +3704,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "WARREXP":
@@ -3731,7 +3731,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "WARRUSG":
@@ -3758,7 +3758,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "XCOORD":
@@ -3785,7 +3785,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "YCOORD":
@@ -3812,7 +3812,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "ZCOORD":
@@ -3839,7 +3839,7 @@ namespace Welririx.AssetManagement.Fleet
 					}
 					else
 					{
-						r = new Result((int)SharedRes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						r = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				default:

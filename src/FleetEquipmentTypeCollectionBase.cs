@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        lr_Result = new Result((int)COMPONENT_ERROR.COMPONENT_ERRORVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        lr_Result = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 					break;
 				case "UNITOFWORK":
@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        lr_Result = new Result((int)COMPONENT_ERROR.COMPONENT_ERRORVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        lr_Result = new Result(ErrorCodes.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
 					break;
 				default:

@@ -193,7 +193,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        res = new Result(Welririx.ResultEnum.Core_Xml_Component_ErrorInvalidValue, false, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(Welririx.Core.ErrorCodes.INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "VEHKEY":
@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement.Fleet
                     }
                     else
                     {
-                        res = new Result(Welririx.ResultEnum.Core_Xml_Component_ErrorInvalidValue, false, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result(Welririx.Core.ErrorCodes.INVALID_VALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 				default:

@@ -214,12 +214,12 @@ namespace Welririx.AssetManagement
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = base.CheckChildrenInDatabase();
-			result += CheckLookup(Address, (long)ComponentRes.ErrorInvalidRecord, "Address");
-			result += CheckLookup(Parcel, (long)ComponentRes.ErrorInvalidRecord, "Parcel");
-			result += CheckLookup(Complex, (long)ComponentRes.ErrorInvalidRecord, "Complex");
-			result += CheckLookup(Site, (long)ComponentRes.ErrorInvalidRecord, "Site");
-			result += CheckLookup(UsageArea, (long)ComponentRes.ErrorInvalidRecord, "UsageArea");
-			result += CheckLookup(Intersection, (long)ComponentRes.ErrorInvalidRecord, "Intersection");
+			result += CheckLookup(Address, ErrorCodes.INVALID_RECORD, "Address");
+			result += CheckLookup(Parcel, ErrorCodes.INVALID_RECORD, "Parcel");
+			result += CheckLookup(Complex, ErrorCodes.INVALID_RECORD, "Complex");
+			result += CheckLookup(Site, ErrorCodes.INVALID_RECORD, "Site");
+			result += CheckLookup(UsageArea, ErrorCodes.INVALID_RECORD, "UsageArea");
+			result += CheckLookup(Intersection, ErrorCodes.INVALID_RECORD, "Intersection");
 			return result;
 		}
 

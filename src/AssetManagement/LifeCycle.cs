@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement
 		protected override Result CheckChildrenInDatabase()
 		{
 			Sync();
-			return base.CheckChildrenInDatabase() + CheckLookup(Asset, (long)ComponentRes.ErrorInvalidRecord, "Asset") + CheckLookup(Address, (long)ComponentRes.ErrorInvalidRecord, "Address");
+			return base.CheckChildrenInDatabase() + CheckLookup(Asset, ErrorCodes.INVALID_RECORD, "Asset") + CheckLookup(Address, ErrorCodes.INVALID_RECORD, "Address");
 		}
 
 		/// <summary>Copies the keys of the asset and the address into the link's columns.</summary>

@@ -6,8 +6,7 @@ namespace Welririx
 	public enum ResultEnum : long
 	{
 		/// <summary>A load found no row (a success).</summary>
-		NoDataFound = 100,
-		Core_Xml_Component_ErrorInvalidValue = 28011
+		NoDataFound = 100
 	}
 }
 
@@ -17,38 +16,14 @@ namespace Welririx.Core
 	public static class ErrorCodes
 	{
 		public const long CHILD_NOTINEFFECTIVE_OPERATION = 2029;
+		/// <summary>The row the component names is not in the database.</summary>
+		public const long INVALID_RECORD = 2030;
 		public const long ADD_EXCEPTION = 2031;
 		public const long UPDATE_EXCEPTION = 2032;
 		public const long DELETE_EXCEPTION = 2033;
-		public const long INVALID_VALUE = 28011;
-	}
-
-	/// <summary>Error codes shared by every component.</summary>
-	public enum SharedRes
-	{
-		Component_ErrorInvalidValue = 28011
-	}
-
-	/// <summary>Error codes of component rules.</summary>
-	public enum ComponentRes
-	{
-		ErrorNotEffective = 2029,
-		/// <summary>The row the component names is not in the database.</summary>
-		ErrorInvalidRecord = 2030,
 		/// <summary>A transaction could not be begun or ended.</summary>
-		ErrorTransaction = 2034
-	}
-
-	/// <summary>Error codes of component property setters.</summary>
-	public static class ComponentError
-	{
-		public const long COMPONENT_ERROR_INVALID_PROPERTYVALUE = 28011;
-	}
-
-	/// <summary>Error codes of component property setters.</summary>
-	public enum COMPONENT_ERROR
-	{
-		COMPONENT_ERRORVALUE = 28011
+		public const long TRANSACTION_ERROR = 2034;
+		public const long INVALID_VALUE = 28011;
 	}
 
 	/// <summary>Codes that GetChild reports in its result.</summary>

@@ -342,7 +342,7 @@ namespace Welririx.Core.Business
 			long count = Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM " + TableName + " WHERE " + KeyWhere(parameters, keys), parameters));
 			if (count > 0)
 				return Result.Success;
-			return new Result(this, (long)ComponentRes.ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.CommonID));
+			return new Result(this, ErrorCodes.INVALID_RECORD, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.CommonID));
 		}
 
 		/// <summary>Tests the component for mandatory values: every key column must be set.</summary>
@@ -416,7 +416,7 @@ namespace Welririx.Core.Business
 			if (set.Length > 0 && keys != null && Database.Execute("UPDATE " + TableName + " SET " + set + " WHERE " + KeyWhere(parameters, keys), parameters) == 0)
 				keys = null;
 			if (keys == null)
-				return result + new Result(this, (long)ComponentRes.ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.CommonID));
+				return result + new Result(this, ErrorCodes.INVALID_RECORD, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.CommonID));
 			UnderlyingDataStore.ClearDirty();
 			IsLoaded = true;
 			return result;
@@ -428,7 +428,7 @@ namespace Welririx.Core.Business
 			object[] keys = KeyValues();
 			List<object> parameters = new List<object>();
 			if (keys == null || Database.Execute("DELETE FROM " + TableName + " WHERE " + KeyWhere(parameters, keys), parameters) == 0)
-				return new Result(this, (long)ComponentRes.ErrorInvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.CommonID));
+				return new Result(this, ErrorCodes.INVALID_RECORD, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.CommonID));
 			IsLoaded = false;
 			return Result.Success;
 		}
@@ -496,7 +496,7 @@ namespace Welririx.Core.Business
 			}
 			catch (Exception exception)
 			{
-				return new Result(this, (long)ComponentRes.ErrorTransaction, ResultSeverity.Error, exception.Message, exception);
+				return new Result(this, ErrorCodes.TRANSACTION_ERROR, ResultSeverity.Error, exception.Message, exception);
 			}
 		}
 

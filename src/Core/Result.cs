@@ -81,9 +81,6 @@ namespace Welririx.Core
 		public Result(object source, long code, ResultSeverity severity, string message)
 			: this(source, code, severity, message, null) { }
 
-		public Result(ResultEnum code, bool log, ResultSeverity severity, string message)
-			: this(null, (long)code, severity, message, null) { }
-
 		public Result(object source, long code, ResultSeverity severity, string message, Exception exception)
 		{
 			_items.Add(new ResultItem(source, code, severity, message, exception));
