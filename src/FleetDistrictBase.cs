@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement.Fleet
 						oTable.ProductFamily = "AssetManagement.Fleet";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.Fleet.FleetDistrict";
-						oTable.TableType = (TableType)67;
+						oTable.TableType = TableType.BusinessDataTable | TableType.ComponentCode | TableType.ReadAndUpdate;
 
 						// populate the field schema
 						SchemaColumn column;

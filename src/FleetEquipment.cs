@@ -667,10 +667,10 @@ namespace Welririx.AssetManagement.Fleet
       if (AvgMonthlyUsageAttributes.Readings.Count > 1)
       {
         // When two readings tie, the order of the collection decides which one is taken.
-        AvgMonthlyUsageAttributes.MinRead = (IComponent)AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderBy(x => x.Reading).FirstOrDefault();
-        AvgMonthlyUsageAttributes.MaxRead = (IComponent)AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderByDescending(x => x.Reading).FirstOrDefault();
-        AvgMonthlyUsageAttributes.EarliestRead = (IComponent)AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderBy(x => x.ReadingDateTime).FirstOrDefault();
-        AvgMonthlyUsageAttributes.LatestRead = (IComponent)AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderByDescending(x => x.ReadingDateTime).FirstOrDefault();
+        AvgMonthlyUsageAttributes.MinRead = AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderBy(x => x.Reading).FirstOrDefault();
+        AvgMonthlyUsageAttributes.MaxRead = AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderByDescending(x => x.Reading).FirstOrDefault();
+        AvgMonthlyUsageAttributes.EarliestRead = AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderBy(x => x.ReadingDateTime).FirstOrDefault();
+        AvgMonthlyUsageAttributes.LatestRead = AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>().OrderByDescending(x => x.ReadingDateTime).FirstOrDefault();
       }
 
       return AverageMonthlyUsageService.CheckForException(this);

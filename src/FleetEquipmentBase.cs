@@ -371,11 +371,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetArea", "Area", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetArea)component).Code = _fleetEquipmentBaseData.AREA;
+					((IFleetArea)component).Code = _fleetEquipmentBaseData.AREA;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.AREA = ((IComponentCode) ((IFleetArea)component)).Code;
+					_fleetEquipmentBaseData.AREA = ((IFleetArea)component).Code;
 					InternalOnPropertyChanged( "AREA", _fleetEquipmentBaseData.AREA );
 				}
 				return (IFleetArea)component;
@@ -390,13 +390,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.AREA != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.AREA != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.AREA != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("AREA");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetArea", "Area");
 					_fleetEquipmentBaseData.AREA = " ";
@@ -404,7 +404,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetArea", "Area", value);
-					_fleetEquipmentBaseData.AREA = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.AREA = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("AREA");
 
@@ -440,11 +440,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "AverageMonthlyUsageUOM", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetUnitOfMeasure)component).Code = _fleetEquipmentBaseData.AVGMONUSGUOM;
+					((IFleetUnitOfMeasure)component).Code = _fleetEquipmentBaseData.AVGMONUSGUOM;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.AVGMONUSGUOM = ((IComponentCode) ((IFleetUnitOfMeasure)component)).Code;
+					_fleetEquipmentBaseData.AVGMONUSGUOM = ((IFleetUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged( "AVGMONUSGUOM", _fleetEquipmentBaseData.AVGMONUSGUOM );
 				}
 				return (IFleetUnitOfMeasure)component;
@@ -459,13 +459,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.AVGMONUSGUOM != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.AVGMONUSGUOM != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.AVGMONUSGUOM != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("AVGMONUSGUOM");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "AverageMonthlyUsageUOM");
 					_fleetEquipmentBaseData.AVGMONUSGUOM = " ";
@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "AverageMonthlyUsageUOM", value);
-					_fleetEquipmentBaseData.AVGMONUSGUOM = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.AVGMONUSGUOM = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("AVGMONUSGUOM");
 
@@ -509,11 +509,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.Resources.BudgetNumber", "Budget", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IBudgetNumberBase) (IBudgetNumber)component).BudgetNumberKey = _fleetEquipmentBaseData.BUDGETKEY;
+					((IBudgetNumber)component).BudgetNumberKey = _fleetEquipmentBaseData.BUDGETKEY;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.BUDGETKEY = ((IBudgetNumberBase) ((IBudgetNumber)component)).BudgetNumberKey;
+					_fleetEquipmentBaseData.BUDGETKEY = ((IBudgetNumber)component).BudgetNumberKey;
 					InternalOnPropertyChanged( "BUDGETKEY", _fleetEquipmentBaseData.BUDGETKEY );
 				}
 				return (IBudgetNumber)component;
@@ -528,13 +528,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.BUDGETKEY != NullDefault.IntDefault) ||
-					(value != null && _fleetEquipmentBaseData.BUDGETKEY != ((IBudgetNumberBase)value).BudgetNumberKey) )
+					(value != null && _fleetEquipmentBaseData.BUDGETKEY != value.BudgetNumberKey) )
 				{
 					_fleetEquipmentBaseData.SetDirty("BUDGETKEY");
 					isChanged = true;
 				}
 
-				if (value == null || ((IBudgetNumberBase)value).BudgetNumberKey==0 )
+				if (value == null || value.BudgetNumberKey==0 )
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "Budget");
 					_fleetEquipmentBaseData.BUDGETKEY = 1;
@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.Resources.BudgetNumber", "Budget", value);
-					_fleetEquipmentBaseData.BUDGETKEY = ((IBudgetNumberBase)value).BudgetNumberKey;
+					_fleetEquipmentBaseData.BUDGETKEY = value.BudgetNumberKey;
 				}
 				_fleetEquipmentBaseData.SetNotNull("BUDGETKEY");
 
@@ -627,11 +627,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((Welririx.AssetManagement.Building.IBuildingFloorBase) (Welririx.AssetManagement.Building.IBuildingFloor)component).FloorDetailKey = _fleetEquipmentBaseData.BLDGFLOOR;
+					((Welririx.AssetManagement.Building.IBuildingFloor)component).FloorDetailKey = _fleetEquipmentBaseData.BLDGFLOOR;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase) ((Welririx.AssetManagement.Building.IBuildingFloor)component)).FloorDetailKey;
+					_fleetEquipmentBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloor)component).FloorDetailKey;
 					InternalOnPropertyChanged( "BLDGFLOOR", _fleetEquipmentBaseData.BLDGFLOOR );
 				}
 				return (Welririx.AssetManagement.Building.IBuildingFloor)component;
@@ -646,13 +646,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.BLDGFLOOR != NullDefault.IntDefault) ||
-					(value != null && _fleetEquipmentBaseData.BLDGFLOOR != ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey) )
+					(value != null && _fleetEquipmentBaseData.BLDGFLOOR != value.FloorDetailKey) )
 				{
 					_fleetEquipmentBaseData.SetDirty("BLDGFLOOR");
 					isChanged = true;
 				}
 
-				if (value == null || ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey==0 )
+				if (value == null || value.FloorDetailKey==0 )
 				{
 					RemoveChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor");
 					_fleetEquipmentBaseData.BLDGFLOOR = 1;
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", value);
-					_fleetEquipmentBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey;
+					_fleetEquipmentBaseData.BLDGFLOOR = value.FloorDetailKey;
 				}
 				_fleetEquipmentBaseData.SetNotNull("BLDGFLOOR");
 
@@ -696,11 +696,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((Welririx.AssetManagement.Building.IBuildingRoomBase) (Welririx.AssetManagement.Building.IBuildingRoom)component).RoomDetailKey = _fleetEquipmentBaseData.BLDGROOM;
+					((Welririx.AssetManagement.Building.IBuildingRoom)component).RoomDetailKey = _fleetEquipmentBaseData.BLDGROOM;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase) ((Welririx.AssetManagement.Building.IBuildingRoom)component)).RoomDetailKey;
+					_fleetEquipmentBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoom)component).RoomDetailKey;
 					InternalOnPropertyChanged( "BLDGROOM", _fleetEquipmentBaseData.BLDGROOM );
 				}
 				return (Welririx.AssetManagement.Building.IBuildingRoom)component;
@@ -715,13 +715,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.BLDGROOM != NullDefault.IntDefault) ||
-					(value != null && _fleetEquipmentBaseData.BLDGROOM != ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey) )
+					(value != null && _fleetEquipmentBaseData.BLDGROOM != value.RoomDetailKey) )
 				{
 					_fleetEquipmentBaseData.SetDirty("BLDGROOM");
 					isChanged = true;
 				}
 
-				if (value == null || ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey==0 )
+				if (value == null || value.RoomDetailKey==0 )
 				{
 					RemoveChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom");
 					_fleetEquipmentBaseData.BLDGROOM = 1;
@@ -729,7 +729,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", value);
-					_fleetEquipmentBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey;
+					_fleetEquipmentBaseData.BLDGROOM = value.RoomDetailKey;
 				}
 				_fleetEquipmentBaseData.SetNotNull("BLDGROOM");
 
@@ -765,11 +765,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetDistrict", "District", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetDistrict)component).Code = _fleetEquipmentBaseData.DISTRICT;
+					((IFleetDistrict)component).Code = _fleetEquipmentBaseData.DISTRICT;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.DISTRICT = ((IComponentCode) ((IFleetDistrict)component)).Code;
+					_fleetEquipmentBaseData.DISTRICT = ((IFleetDistrict)component).Code;
 					InternalOnPropertyChanged( "DISTRICT", _fleetEquipmentBaseData.DISTRICT );
 				}
 				return (IFleetDistrict)component;
@@ -784,13 +784,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.DISTRICT != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.DISTRICT != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.DISTRICT != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("DISTRICT");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetDistrict", "District");
 					_fleetEquipmentBaseData.DISTRICT = " ";
@@ -798,7 +798,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetDistrict", "District", value);
-					_fleetEquipmentBaseData.DISTRICT = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.DISTRICT = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("DISTRICT");
 
@@ -932,11 +932,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetLocation", "Location", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetLocation)component).Code = _fleetEquipmentBaseData.LOC;
+					((IFleetLocation)component).Code = _fleetEquipmentBaseData.LOC;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.LOC = ((IComponentCode) ((IFleetLocation)component)).Code;
+					_fleetEquipmentBaseData.LOC = ((IFleetLocation)component).Code;
 					InternalOnPropertyChanged( "LOC", _fleetEquipmentBaseData.LOC );
 				}
 				return (IFleetLocation)component;
@@ -951,13 +951,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.LOC != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.LOC != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.LOC != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("LOC");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetLocation", "Location");
 					_fleetEquipmentBaseData.LOC = " ";
@@ -965,7 +965,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetLocation", "Location", value);
-					_fleetEquipmentBaseData.LOC = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.LOC = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("LOC");
 
@@ -1148,11 +1148,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetOwnership)component).Code = _fleetEquipmentBaseData.OWN;
+					((IFleetOwnership)component).Code = _fleetEquipmentBaseData.OWN;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.OWN = ((IComponentCode) ((IFleetOwnership)component)).Code;
+					_fleetEquipmentBaseData.OWN = ((IFleetOwnership)component).Code;
 					InternalOnPropertyChanged( "OWN", _fleetEquipmentBaseData.OWN );
 				}
 				return (IFleetOwnership)component;
@@ -1167,13 +1167,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.OWN != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.OWN != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.OWN != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("OWN");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership");
 					_fleetEquipmentBaseData.OWN = " ";
@@ -1181,7 +1181,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership", value);
-					_fleetEquipmentBaseData.OWN = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.OWN = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("OWN");
 
@@ -1217,11 +1217,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetServiceStatus)component).Code = _fleetEquipmentBaseData.SERVSTAT;
+					((IFleetServiceStatus)component).Code = _fleetEquipmentBaseData.SERVSTAT;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.SERVSTAT = ((IComponentCode) ((IFleetServiceStatus)component)).Code;
+					_fleetEquipmentBaseData.SERVSTAT = ((IFleetServiceStatus)component).Code;
 					InternalOnPropertyChanged( "SERVSTAT", _fleetEquipmentBaseData.SERVSTAT );
 				}
 				return (IFleetServiceStatus)component;
@@ -1236,13 +1236,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.SERVSTAT != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.SERVSTAT != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.SERVSTAT != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("SERVSTAT");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus");
 					_fleetEquipmentBaseData.SERVSTAT = " ";
@@ -1250,7 +1250,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", value);
-					_fleetEquipmentBaseData.SERVSTAT = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.SERVSTAT = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("SERVSTAT");
 
@@ -1335,11 +1335,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetSubArea)component).Code = _fleetEquipmentBaseData.SUBAREA;
+					((IFleetSubArea)component).Code = _fleetEquipmentBaseData.SUBAREA;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.SUBAREA = ((IComponentCode) ((IFleetSubArea)component)).Code;
+					_fleetEquipmentBaseData.SUBAREA = ((IFleetSubArea)component).Code;
 					InternalOnPropertyChanged( "SUBAREA", _fleetEquipmentBaseData.SUBAREA );
 				}
 				return (IFleetSubArea)component;
@@ -1354,13 +1354,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.SUBAREA != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.SUBAREA != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.SUBAREA != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("SUBAREA");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea");
 					_fleetEquipmentBaseData.SUBAREA = " ";
@@ -1368,7 +1368,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", value);
-					_fleetEquipmentBaseData.SUBAREA = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.SUBAREA = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("SUBAREA");
 
@@ -1404,11 +1404,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Asset", "SubunitOf", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((Welririx.AssetManagement.IAssetBase) (Welririx.AssetManagement.IAsset)component).AssetKey = _fleetEquipmentBaseData.SUBOFKEY;
+					((Welririx.AssetManagement.IAsset)component).AssetKey = _fleetEquipmentBaseData.SUBOFKEY;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.SUBOFKEY = ((Welririx.AssetManagement.IAssetBase) ((Welririx.AssetManagement.IAsset)component)).AssetKey;
+					_fleetEquipmentBaseData.SUBOFKEY = ((Welririx.AssetManagement.IAsset)component).AssetKey;
 					InternalOnPropertyChanged( "SUBOFKEY", _fleetEquipmentBaseData.SUBOFKEY );
 				}
 				return (Welririx.AssetManagement.IAsset)component;
@@ -1423,13 +1423,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.SUBOFKEY != NullDefault.IntDefault) ||
-					(value != null && _fleetEquipmentBaseData.SUBOFKEY != ((Welririx.AssetManagement.IAssetBase)value).AssetKey) )
+					(value != null && _fleetEquipmentBaseData.SUBOFKEY != value.AssetKey) )
 				{
 					_fleetEquipmentBaseData.SetDirty("SUBOFKEY");
 					isChanged = true;
 				}
 
-				if (value == null || ((Welririx.AssetManagement.IAssetBase)value).AssetKey==0 )
+				if (value == null || value.AssetKey==0 )
 				{
 					RemoveChild("Welririx.AssetManagement.Asset", "SubunitOf");
 					_fleetEquipmentBaseData.SUBOFKEY = 1;
@@ -1437,7 +1437,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Asset", "SubunitOf", value);
-					_fleetEquipmentBaseData.SUBOFKEY = ((Welririx.AssetManagement.IAssetBase)value).AssetKey;
+					_fleetEquipmentBaseData.SUBOFKEY = value.AssetKey;
 				}
 				_fleetEquipmentBaseData.SetNotNull("SUBOFKEY");
 
@@ -1473,11 +1473,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetUnitOfMeasure)component).Code = _fleetEquipmentBaseData.USGTOTUOM;
+					((IFleetUnitOfMeasure)component).Code = _fleetEquipmentBaseData.USGTOTUOM;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.USGTOTUOM = ((IComponentCode) ((IFleetUnitOfMeasure)component)).Code;
+					_fleetEquipmentBaseData.USGTOTUOM = ((IFleetUnitOfMeasure)component).Code;
 					InternalOnPropertyChanged( "USGTOTUOM", _fleetEquipmentBaseData.USGTOTUOM );
 				}
 				return (IFleetUnitOfMeasure)component;
@@ -1492,13 +1492,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.USGTOTUOM != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.USGTOTUOM != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.USGTOTUOM != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("USGTOTUOM");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM");
 					_fleetEquipmentBaseData.USGTOTUOM = " ";
@@ -1506,7 +1506,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", value);
-					_fleetEquipmentBaseData.USGTOTUOM = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.USGTOTUOM = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("USGTOTUOM");
 
@@ -1542,11 +1542,11 @@ namespace Welririx.AssetManagement.Fleet
 				res = GetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "UnitType", out component, true);
 				if (res[0].Code == ResTable.ChildCreated)
 				{
-					((IComponentCode) (IFleetEquipmentType)component).Code = _fleetEquipmentBaseData.UNITTYPE;
+					((IFleetEquipmentType)component).Code = _fleetEquipmentBaseData.UNITTYPE;
 				}
 				else if (component != null)
 				{
-					_fleetEquipmentBaseData.UNITTYPE = ((IComponentCode) ((IFleetEquipmentType)component)).Code;
+					_fleetEquipmentBaseData.UNITTYPE = ((IFleetEquipmentType)component).Code;
 					InternalOnPropertyChanged( "UNITTYPE", _fleetEquipmentBaseData.UNITTYPE );
 				}
 				return (IFleetEquipmentType)component;
@@ -1561,13 +1561,13 @@ namespace Welririx.AssetManagement.Fleet
 				bool isChanged = false;
 
 				if ( (value == null && _fleetEquipmentBaseData.UNITTYPE != NullDefault.StringDefault) ||
-					(value != null && _fleetEquipmentBaseData.UNITTYPE != ((IComponentCode)value).Code) )
+					(value != null && _fleetEquipmentBaseData.UNITTYPE != value.Code) )
 				{
 					_fleetEquipmentBaseData.SetDirty("UNITTYPE");
 					isChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code=="" )
+				if (value == null || value.Code=="" )
 				{
 					RemoveChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "UnitType");
 					_fleetEquipmentBaseData.UNITTYPE = " ";
@@ -1575,7 +1575,7 @@ namespace Welririx.AssetManagement.Fleet
 				else
 				{
 					SetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "UnitType", value);
-					_fleetEquipmentBaseData.UNITTYPE = ((IComponentCode)value).Code;
+					_fleetEquipmentBaseData.UNITTYPE = value.Code;
 				}
 				_fleetEquipmentBaseData.SetNotNull("UNITTYPE");
 
@@ -1811,169 +1811,169 @@ namespace Welririx.AssetManagement.Fleet
 			res = base.CheckChildrenInDatabase();
 			if (Area!=null)
 			{
-				cr = ((IComponent)Area).CheckInDatabase();
+				cr = Area.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344000, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Area" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("AREA") && ((IComponent)Area).IsEffective == false && ((IReadOnlyComponent)Area).IsLoaded)
+				else if (this.IsDirty("AREA") && Area.IsEffective == false && ((IReadOnlyComponent)Area).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Area")));
 				} else {Area = Area;}
 			}
 			if (AverageMonthlyUsageUOM!=null)
 			{
-				cr = ((IComponent)AverageMonthlyUsageUOM).CheckInDatabase();
+				cr = AverageMonthlyUsageUOM.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344001, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "AverageMonthlyUsageUOM" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("AVGMONUSGUOM") && ((IComponent)AverageMonthlyUsageUOM).IsEffective == false && ((IReadOnlyComponent)AverageMonthlyUsageUOM).IsLoaded)
+				else if (this.IsDirty("AVGMONUSGUOM") && AverageMonthlyUsageUOM.IsEffective == false && ((IReadOnlyComponent)AverageMonthlyUsageUOM).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "AverageMonthlyUsageUOM")));
 				} else {AverageMonthlyUsageUOM = AverageMonthlyUsageUOM;}
 			}
 			if (Budget!=null)
 			{
-				cr = ((IComponent)Budget).CheckInDatabase();
+				cr = Budget.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344005, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Budget" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("BUDGETKEY") && ((IComponent)Budget).IsEffective == false && ((IReadOnlyComponent)Budget).IsLoaded)
+				else if (this.IsDirty("BUDGETKEY") && Budget.IsEffective == false && ((IReadOnlyComponent)Budget).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Budget")));
 				} else {Budget = Budget;}
 			}
 			if (BuildingFloor!=null)
 			{
-				cr = ((IComponent)BuildingFloor).CheckInDatabase();
+				cr = BuildingFloor.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344003, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "BuildingFloor" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("BLDGFLOOR") && ((IComponent)BuildingFloor).IsEffective == false && ((IReadOnlyComponent)BuildingFloor).IsLoaded)
+				else if (this.IsDirty("BLDGFLOOR") && BuildingFloor.IsEffective == false && ((IReadOnlyComponent)BuildingFloor).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "BuildingFloor")));
 				} else {BuildingFloor = BuildingFloor;}
 			}
 			if (BuildingRoom!=null)
 			{
-				cr = ((IComponent)BuildingRoom).CheckInDatabase();
+				cr = BuildingRoom.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344004, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "BuildingRoom" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("BLDGROOM") && ((IComponent)BuildingRoom).IsEffective == false && ((IReadOnlyComponent)BuildingRoom).IsLoaded)
+				else if (this.IsDirty("BLDGROOM") && BuildingRoom.IsEffective == false && ((IReadOnlyComponent)BuildingRoom).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "BuildingRoom")));
 				} else {BuildingRoom = BuildingRoom;}
 			}
 			if (District!=null)
 			{
-				cr = ((IComponent)District).CheckInDatabase();
+				cr = District.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344006, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "District" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("DISTRICT") && ((IComponent)District).IsEffective == false && ((IReadOnlyComponent)District).IsLoaded)
+				else if (this.IsDirty("DISTRICT") && District.IsEffective == false && ((IReadOnlyComponent)District).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "District")));
 				} else {District = District;}
 			}
 			if (Location!=null)
 			{
-				cr = ((IComponent)Location).CheckInDatabase();
+				cr = Location.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344007, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Location" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("LOC") && ((IComponent)Location).IsEffective == false && ((IReadOnlyComponent)Location).IsLoaded)
+				else if (this.IsDirty("LOC") && Location.IsEffective == false && ((IReadOnlyComponent)Location).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Location")));
 				} else {Location = Location;}
 			}
 			if (Ownership!=null)
 			{
-				cr = ((IComponent)Ownership).CheckInDatabase();
+				cr = Ownership.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344008, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Ownership" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("OWN") && ((IComponent)Ownership).IsEffective == false && ((IReadOnlyComponent)Ownership).IsLoaded)
+				else if (this.IsDirty("OWN") && Ownership.IsEffective == false && ((IReadOnlyComponent)Ownership).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Ownership")));
 				} else {Ownership = Ownership;}
 			}
 			if (ServiceStatus!=null)
 			{
-				cr = ((IComponent)ServiceStatus).CheckInDatabase();
+				cr = ServiceStatus.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344009, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "ServiceStatus" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("SERVSTAT") && ((IComponent)ServiceStatus).IsEffective == false && ((IReadOnlyComponent)ServiceStatus).IsLoaded)
+				else if (this.IsDirty("SERVSTAT") && ServiceStatus.IsEffective == false && ((IReadOnlyComponent)ServiceStatus).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ServiceStatus")));
 				} else {ServiceStatus = ServiceStatus;}
 			}
 			if (SubArea!=null)
 			{
-				cr = ((IComponent)SubArea).CheckInDatabase();
+				cr = SubArea.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344010, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "SubArea" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("SUBAREA") && ((IComponent)SubArea).IsEffective == false && ((IReadOnlyComponent)SubArea).IsLoaded)
+				else if (this.IsDirty("SUBAREA") && SubArea.IsEffective == false && ((IReadOnlyComponent)SubArea).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "SubArea")));
 				} else {SubArea = SubArea;}
 			}
 			if (SubunitOf!=null)
 			{
-				cr = ((IComponent)SubunitOf).CheckInDatabase();
+				cr = SubunitOf.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "SubunitOf" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("SUBOFKEY") && ((IComponent)SubunitOf).IsEffective == false && ((IReadOnlyComponent)SubunitOf).IsLoaded)
+				else if (this.IsDirty("SUBOFKEY") && SubunitOf.IsEffective == false && ((IReadOnlyComponent)SubunitOf).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "SubunitOf")));
 				} else {SubunitOf = SubunitOf;}
 			}
 			if (TotalUsageUOM!=null)
 			{
-				cr = ((IComponent)TotalUsageUOM).CheckInDatabase();
+				cr = TotalUsageUOM.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344013, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "TotalUsageUOM" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("USGTOTUOM") && ((IComponent)TotalUsageUOM).IsEffective == false && ((IReadOnlyComponent)TotalUsageUOM).IsLoaded)
+				else if (this.IsDirty("USGTOTUOM") && TotalUsageUOM.IsEffective == false && ((IReadOnlyComponent)TotalUsageUOM).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "TotalUsageUOM")));
 				} else {TotalUsageUOM = TotalUsageUOM;}
 			}
 			if (UnitType!=null)
 			{
-				cr = ((IComponent)UnitType).CheckInDatabase();
+				cr = UnitType.CheckInDatabase();
 				if (cr.IsSuccess == false)
 				{
 					res = res.Add(new Result(3344012, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "UnitType" )));
 					res = res.Add(cr);
 				} 
-				else if (this.IsDirty("UNITTYPE") && ((IComponent)UnitType).IsEffective == false && ((IReadOnlyComponent)UnitType).IsLoaded)
+				else if (this.IsDirty("UNITTYPE") && UnitType.IsEffective == false && ((IReadOnlyComponent)UnitType).IsLoaded)
 				{
 						res = res.Add(new Result(ErrorCodes.CHILD_NOTINEFFECTIVE_OPERATION, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "UnitType")));
 				} else {UnitType = UnitType;}
@@ -3948,8 +3948,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 30;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDBY", oCol);
@@ -3960,8 +3960,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "GETDATE()";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDDTTM", oCol);
@@ -3972,8 +3972,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "Property.ADDRESS";
@@ -3987,8 +3987,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 300;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDRQUAL", oCol);
@@ -3999,8 +3999,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETAREA";
@@ -4014,8 +4014,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.COMP";
@@ -4031,8 +4031,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "F";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("AVGMONUSG", oCol);
@@ -4043,8 +4043,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETUNITOFMEASURE";
@@ -4058,8 +4058,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "Resources.BUDGETNUMBER";
@@ -4073,8 +4073,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 24;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("BGTNO", oCol);
@@ -4085,8 +4085,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Building.BLDGFLOR";
@@ -4100,8 +4100,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Building.BLDGROOM";
@@ -4115,8 +4115,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.COMP";
@@ -4130,8 +4130,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETDISTRICT";
@@ -4145,8 +4145,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "S";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("EXPECTLIFE", oCol);
@@ -4157,8 +4157,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("EXPECTLIFEUOM", oCol);
@@ -4169,8 +4169,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("EXPDATE", oCol);
@@ -4181,8 +4181,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 12;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "Resources.EMPLOYEE";
@@ -4196,8 +4196,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 20;
-						oCol.UseSearchOrder = (short)1;
-						oCol.ShowSearchOrder = (short)1;
+						oCol.UseSearchOrder = 1;
+						oCol.ShowSearchOrder = 1;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
 						oCol.Key = "UNIQUE";
@@ -4210,8 +4210,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("INSTDATE", oCol);
@@ -4222,8 +4222,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.COMP";
@@ -4237,8 +4237,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 30;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("MODBY", oCol);
@@ -4249,8 +4249,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("MODDTTM", oCol);
@@ -4261,8 +4261,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETLOCATION";
@@ -4276,8 +4276,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("MFGDATE", oCol);
@@ -4288,8 +4288,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "Resources.MFG";
@@ -4303,8 +4303,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 14;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("MAPNO", oCol);
@@ -4315,8 +4315,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("MTBF", oCol);
@@ -4327,8 +4327,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("MTBFUOM", oCol);
@@ -4339,8 +4339,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 20;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("MODELNO", oCol);
@@ -4351,8 +4351,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("OPERLIC", oCol);
@@ -4363,8 +4363,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETOWNERSHIP";
@@ -4378,8 +4378,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "Property.PARCEL";
@@ -4393,8 +4393,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "0";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("POSITION", oCol);
@@ -4405,8 +4405,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "C";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("PURCCOST", oCol);
@@ -4417,8 +4417,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("PURCDATE", oCol);
@@ -4429,8 +4429,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 20;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("SERNO", oCol);
@@ -4441,8 +4441,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETSERVICESTATUS";
@@ -4456,8 +4456,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.COMP";
@@ -4471,8 +4471,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "L";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("SPECINST", oCol);
@@ -4483,8 +4483,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 2000;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("SPECINST_SEARCH", oCol);
@@ -4495,8 +4495,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETSUBAREA";
@@ -4510,8 +4510,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.COMP";
@@ -4525,8 +4525,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "F";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("USGTOT", oCol);
@@ -4537,8 +4537,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETUNITOFMEASURE";
@@ -4552,8 +4552,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 300;
-						oCol.UseSearchOrder = (short)2;
-						oCol.ShowSearchOrder = (short)2;
+						oCol.UseSearchOrder = 2;
+						oCol.ShowSearchOrder = 2;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("UNITDESC", oCol);
@@ -4564,8 +4564,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "V";
 						oCol.ParentObject = oTable;
 						oCol.Length = 10;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = " ";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.Fleet.FLEETEQUIPMENTTYPE";
@@ -4579,8 +4579,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "I";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "1";
 						oCol.HasCheckConstraint = false;
 						oCol.FKey = "AssetManagement.COMP";
@@ -4594,8 +4594,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("USGDATE", oCol);
@@ -4606,8 +4606,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "T";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("WARREXP", oCol);
@@ -4618,8 +4618,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "F";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("WARRUSG", oCol);
@@ -4630,8 +4630,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "F";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("XCOORD", oCol);
@@ -4642,8 +4642,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "F";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("YCOORD", oCol);
@@ -4654,8 +4654,8 @@ namespace Welririx.AssetManagement.Fleet
 						oCol.DataType = "F";
 						oCol.ParentObject = oTable;
 						oCol.Length = 0;
-						oCol.UseSearchOrder = (short)0;
-						oCol.ShowSearchOrder = (short)0;
+						oCol.UseSearchOrder = 0;
+						oCol.ShowSearchOrder = 0;
 						oCol.DefaultValue = "";
 						oCol.HasCheckConstraint = false;
                         oTable.Columns.Add("ZCOORD", oCol);

@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement.Fleet
             double usage = NullDefault.DoubleDefault;
             if (currentReading != null)
             {
-                IUsageReading currentRead =(IUsageReading) (IUsageReading)currentReading;
+                IUsageReading currentRead =(IUsageReading)currentReading;
                 IUsageReading prevRead = (IUsageReading) GetPreviousRead(currentReading);
                 if (prevRead != null)
                     usage = currentRead.Reading - prevRead.Reading;
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement.Fleet
                 IUsageReading currentRead = (IUsageReading)currentReading;
                 IUsageReading prevRead = (IUsageReading) GetPreviousRead(currentReading);
                 if (prevRead != null)
-                    usageDays = (int)(currentRead.ReadingDateTime.Date - prevRead.ReadingDateTime.Date).Days;
+                    usageDays = (currentRead.ReadingDateTime.Date - prevRead.ReadingDateTime.Date).Days;
             }
 
             return usageDays;
@@ -228,16 +228,16 @@ namespace Welririx.AssetManagement.Fleet
                 // Min and max are chosen by reading value, while earliest and latest below are
                 // chosen by timestamp. Because of this, MaxRead need not be LatestRead when a
                 // meter has been reset or misrecorded.
-                this.AvgMonthlyUsageAttributes.MinRead = (IComponent)(from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
+                this.AvgMonthlyUsageAttributes.MinRead = (from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
                                                                        orderby x.Reading ascending
                                                                        select x).FirstOrDefault<IUsageReading>();
-                this.AvgMonthlyUsageAttributes.MaxRead = (IComponent)(from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
+                this.AvgMonthlyUsageAttributes.MaxRead = (from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
                                                                        orderby x.Reading descending
                                                                        select x).FirstOrDefault<IUsageReading>();
-                this.AvgMonthlyUsageAttributes.EarliestRead = (IComponent)(from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
+                this.AvgMonthlyUsageAttributes.EarliestRead = (from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
                                                                            orderby x.ReadingDateTime ascending
                                                                            select x).FirstOrDefault<IUsageReading>();
-                this.AvgMonthlyUsageAttributes.LatestRead = (IComponent)(from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
+                this.AvgMonthlyUsageAttributes.LatestRead = (from x in this.AvgMonthlyUsageAttributes.Readings.Cast<IUsageReading>()
                                                                          orderby x.ReadingDateTime descending
                                                                          select x).FirstOrDefault<IUsageReading>();
             }
@@ -277,7 +277,7 @@ namespace Welririx.AssetManagement.Fleet
                 // result code is 30, the collection is tied to this asset through its COMPKEY.
                 Result res = GetChild("Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection", "ServiceInspections", out child);
                 if (res[0].Code == ResTable.ChildCreated)
-                    ((Welririx.AssetManagement.FleetMgmt.IVEHServiceInspectionCollectionBase)((Welririx.AssetManagement.FleetMgmt.IVEHServiceInspectionCollection)child)).Asset = (int)GetDataValue("COMPKEY");
+                    ((Welririx.AssetManagement.FleetMgmt.IVEHServiceInspectionCollection)child).Asset = (int)GetDataValue("COMPKEY");
 
                 return (Welririx.AssetManagement.FleetMgmt.IVEHServiceInspectionCollection)child;
             }
@@ -494,7 +494,7 @@ namespace Welririx.AssetManagement.Fleet
                         {
                             // Asset group membership is handed to the incoming vehicle's key while
                             // the outgoing asset still has its data in place.
-                            res += MaintainExchangeAssetGroup(((IBaseAsset)p_objInstallableVehicle).AssetKey);
+                            res += MaintainExchangeAssetGroup(p_objInstallableVehicle.AssetKey);
                         }
 
                         // we've got to install the new asset to the location of the old one before

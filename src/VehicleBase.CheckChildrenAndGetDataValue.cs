@@ -41,7 +41,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // This check verifies that the linked record exists in the database. A failure adds two
         // entries: a field-specific error and the underlying result from the linked component.
-        result = ((IComponent)this.Area).CheckInDatabase();
+        result = this.Area.CheckInDatabase();
         if (!result.IsSuccess)
         {
           // Each link has its own error number in the 1037000 range (Area is 1037000). The numbers
@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("AREA") &&
-          !((IComponent)this.Area).IsEffective &&
+          !this.Area.IsEffective &&
           ((IReadOnlyComponent)this.Area).IsLoaded)
         {
           // Every link shares error number 2029 for "not effective", and the localized text names
@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The same pattern as Area: the linked record must exist, otherwise error 1037001 plus the
         // component's own result.
-        result = ((IComponent)this.AverageMonthlyUsageUOM).CheckInDatabase();
+        result = this.AverageMonthlyUsageUOM.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("AVGMONUSGUOM") &&
-          !((IComponent)this.AverageMonthlyUsageUOM).IsEffective &&
+          !this.AverageMonthlyUsageUOM.IsEffective &&
           ((IReadOnlyComponent)this.AverageMonthlyUsageUOM).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Fleet
       if (this.AxleType != null)
       {
         // The axle type must exist in the database, otherwise error 1037002.
-        result = ((IComponent)this.AxleType).CheckInDatabase();
+        result = this.AxleType.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("AXLE") &&
-          !((IComponent)this.AxleType).IsEffective &&
+          !this.AxleType.IsEffective &&
           ((IReadOnlyComponent)this.AxleType).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -149,7 +149,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The budget link is checked under the BUDGETKEY column name, and its existence error is
         // 1037006.
-        result = ((IComponent)this.Budget).CheckInDatabase();
+        result = this.Budget.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("BUDGETKEY") &&
-          !((IComponent)this.Budget).IsEffective &&
+          !this.Budget.IsEffective &&
           ((IReadOnlyComponent)this.Budget).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -180,7 +180,7 @@ namespace Welririx.AssetManagement.Fleet
       if (this.BuildingFloor != null)
       {
         // The building floor existence error is 1037004.
-        result = ((IComponent)this.BuildingFloor).CheckInDatabase();
+        result = this.BuildingFloor.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -191,7 +191,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("BLDGFLOOR") &&
-          !((IComponent)this.BuildingFloor).IsEffective &&
+          !this.BuildingFloor.IsEffective &&
           ((IReadOnlyComponent)this.BuildingFloor).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -212,7 +212,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The building room existence error is 1037005. Floor and room are checked independently
         // here, with no rule tying the room to the floor.
-        result = ((IComponent)this.BuildingRoom).CheckInDatabase();
+        result = this.BuildingRoom.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -223,7 +223,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("BLDGROOM") &&
-          !((IComponent)this.BuildingRoom).IsEffective &&
+          !this.BuildingRoom.IsEffective &&
           ((IReadOnlyComponent)this.BuildingRoom).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.Fleet
       if (this.District != null)
       {
         // The district existence error is 1037007.
-        result = ((IComponent)this.District).CheckInDatabase();
+        result = this.District.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("DISTRICT") &&
-          !((IComponent)this.District).IsEffective &&
+          !this.District.IsEffective &&
           ((IReadOnlyComponent)this.District).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement.Fleet
       if (this.EngineType != null)
       {
         // The engine type existence error is 1037008.
-        result = ((IComponent)this.EngineType).CheckInDatabase();
+        result = this.EngineType.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -285,7 +285,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("ENGINETYPE") &&
-          !((IComponent)this.EngineType).IsEffective &&
+          !this.EngineType.IsEffective &&
           ((IReadOnlyComponent)this.EngineType).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -306,7 +306,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The location link is tracked under the column name LOC, and its existence error is
         // 1037009.
-        result = ((IComponent)this.Location).CheckInDatabase();
+        result = this.Location.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("LOC") &&
-          !((IComponent)this.Location).IsEffective &&
+          !this.Location.IsEffective &&
           ((IReadOnlyComponent)this.Location).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -338,7 +338,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The ownership link is tracked under the column name OWN, and its existence error is
         // 1037010.
-        result = ((IComponent)this.Ownership).CheckInDatabase();
+        result = this.Ownership.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -349,7 +349,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("OWN") &&
-          !((IComponent)this.Ownership).IsEffective &&
+          !this.Ownership.IsEffective &&
           ((IReadOnlyComponent)this.Ownership).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement.Fleet
       if (this.ServiceStatus != null)
       {
         // The service status existence error is 1037011.
-        result = ((IComponent)this.ServiceStatus).CheckInDatabase();
+        result = this.ServiceStatus.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -380,7 +380,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("SERVSTAT") &&
-          !((IComponent)this.ServiceStatus).IsEffective &&
+          !this.ServiceStatus.IsEffective &&
           ((IReadOnlyComponent)this.ServiceStatus).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -401,7 +401,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The sub-area existence error is 1037012. It is checked separately from Area, with no
         // parent-child check here.
-        result = ((IComponent)this.SubArea).CheckInDatabase();
+        result = this.SubArea.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -412,7 +412,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("SUBAREA") &&
-          !((IComponent)this.SubArea).IsEffective &&
+          !this.SubArea.IsEffective &&
           ((IReadOnlyComponent)this.SubArea).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -432,7 +432,7 @@ namespace Welririx.AssetManagement.Fleet
       if (this.TireType != null)
       {
         // The tire type existence error is 1037013.
-        result = ((IComponent)this.TireType).CheckInDatabase();
+        result = this.TireType.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -443,7 +443,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("TIRETYPE") &&
-          !((IComponent)this.TireType).IsEffective &&
+          !this.TireType.IsEffective &&
           ((IReadOnlyComponent)this.TireType).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -464,7 +464,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The total usage unit of measure is checked under USGTOTUOM, and its existence error is
         // 1037016.
-        result = ((IComponent)this.TotalUsageUOM).CheckInDatabase();
+        result = this.TotalUsageUOM.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -475,7 +475,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("USGTOTUOM") &&
-          !((IComponent)this.TotalUsageUOM).IsEffective &&
+          !this.TotalUsageUOM.IsEffective &&
           ((IReadOnlyComponent)this.TotalUsageUOM).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -496,7 +496,7 @@ namespace Welririx.AssetManagement.Fleet
       {
         // The transmission link is tracked under the column name TRANSMISSN, and its existence
         // error is 1037014.
-        result = ((IComponent)this.TransmissionType).CheckInDatabase();
+        result = this.TransmissionType.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -507,7 +507,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("TRANSMISSN") &&
-          !((IComponent)this.TransmissionType).IsEffective &&
+          !this.TransmissionType.IsEffective &&
           ((IReadOnlyComponent)this.TransmissionType).IsLoaded)
         {
           returnValue = returnValue.Add(
@@ -527,7 +527,7 @@ namespace Welririx.AssetManagement.Fleet
       if (this.UnitType != null)
       {
         // The unit type existence error is 1037015.
-        result = ((IComponent)this.UnitType).CheckInDatabase();
+        result = this.UnitType.CheckInDatabase();
         if (!result.IsSuccess)
         {
           returnValue = returnValue.Add(
@@ -538,7 +538,7 @@ namespace Welririx.AssetManagement.Fleet
           returnValue = returnValue.Add(result);
         }
         else if (this.IsDirty("UNITTYPE") &&
-          !((IComponent)this.UnitType).IsEffective &&
+          !this.UnitType.IsEffective &&
           ((IReadOnlyComponent)this.UnitType).IsLoaded)
         {
           returnValue = returnValue.Add(

@@ -254,14 +254,14 @@ namespace Welririx.AssetManagement.Fleet
                 // value is overwritten from the child.
                 if (success[0].Code == ResTable.ChildCreated)
                 {
-                    ((IComponentCode)((IFleetOwnership)(child))).Code = _vehicleBaseData.OWN;
+                    ((IFleetOwnership)child).Code = _vehicleBaseData.OWN;
                 }
                 else if ((child != null))
                 {
                     // This path raises a change notification on every read that reaches it, even
                     // when the child's Code equals what was already stored. Handlers of "OWN" must
                     // tolerate repeated notifications with an unchanged value.
-                    _vehicleBaseData.OWN = ((IComponentCode)((IFleetOwnership)(child))).Code;
+                    _vehicleBaseData.OWN = ((IFleetOwnership)child).Code;
                     this.InternalOnPropertyChanged("OWN", _vehicleBaseData.OWN);
                 }
                 // The cast runs even when child is null, so callers must be ready for a null
@@ -347,11 +347,11 @@ namespace Welririx.AssetManagement.Fleet
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", out child, true);
                 if (success[0].Code == ResTable.ChildCreated)
                 {
-                    ((IComponentCode)((IFleetServiceStatus)(child))).Code = _vehicleBaseData.SERVSTAT;
+                    ((IFleetServiceStatus)child).Code = _vehicleBaseData.SERVSTAT;
                 }
                 else if ((child != null))
                 {
-                    _vehicleBaseData.SERVSTAT = ((IComponentCode)((IFleetServiceStatus)(child))).Code;
+                    _vehicleBaseData.SERVSTAT = ((IFleetServiceStatus)child).Code;
                     this.InternalOnPropertyChanged("SERVSTAT", _vehicleBaseData.SERVSTAT);
                 }
                 return ((IFleetServiceStatus)(child));
@@ -468,11 +468,11 @@ namespace Welririx.AssetManagement.Fleet
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", out child, true);
                 if (success[0].Code == ResTable.ChildCreated)
                 {
-                    ((IComponentCode)((IFleetSubArea)(child))).Code = _vehicleBaseData.SUBAREA;
+                    ((IFleetSubArea)child).Code = _vehicleBaseData.SUBAREA;
                 }
                 else if ((child != null))
                 {
-                    _vehicleBaseData.SUBAREA = ((IComponentCode)((IFleetSubArea)(child))).Code;
+                    _vehicleBaseData.SUBAREA = ((IFleetSubArea)child).Code;
                     this.InternalOnPropertyChanged("SUBAREA", _vehicleBaseData.SUBAREA);
                 }
                 return ((IFleetSubArea)(child));
@@ -583,11 +583,11 @@ namespace Welririx.AssetManagement.Fleet
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetVehicleTireType", "TireType", out child, true);
                 if (success[0].Code == ResTable.ChildCreated)
                 {
-                    ((IComponentCode)((IFleetVehicleTireType)(child))).Code = _vehicleBaseData.TIRETYPE;
+                    ((IFleetVehicleTireType)child).Code = _vehicleBaseData.TIRETYPE;
                 }
                 else if ((child != null))
                 {
-                    _vehicleBaseData.TIRETYPE = ((IComponentCode)((IFleetVehicleTireType)(child))).Code;
+                    _vehicleBaseData.TIRETYPE = ((IFleetVehicleTireType)child).Code;
                     this.InternalOnPropertyChanged("TIRETYPE", _vehicleBaseData.TIRETYPE);
                 }
                 return ((IFleetVehicleTireType)(child));
@@ -654,11 +654,11 @@ namespace Welririx.AssetManagement.Fleet
                 success = this.GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", out child, true);
                 if (success[0].Code == ResTable.ChildCreated)
                 {
-                    ((IComponentCode)((IFleetUnitOfMeasure)(child))).Code = _vehicleBaseData.USGTOTUOM;
+                    ((IFleetUnitOfMeasure)child).Code = _vehicleBaseData.USGTOTUOM;
                 }
                 else if ((child != null))
                 {
-                    _vehicleBaseData.USGTOTUOM = ((IComponentCode)((IFleetUnitOfMeasure)(child))).Code;
+                    _vehicleBaseData.USGTOTUOM = ((IFleetUnitOfMeasure)child).Code;
                     this.InternalOnPropertyChanged("USGTOTUOM", _vehicleBaseData.USGTOTUOM);
                 }
                 return ((IFleetUnitOfMeasure)(child));
@@ -725,11 +725,11 @@ namespace Welririx.AssetManagement.Fleet
                 success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleTransmissionType", "TransmissionType", out child, true);
                 if (success[0].Code == ResTable.ChildCreated)
                 {
-                    ((IComponentCode)((IVehicleTransmissionType)(child))).Code = _vehicleBaseData.TRANSMISSN;
+                    ((IVehicleTransmissionType)child).Code = _vehicleBaseData.TRANSMISSN;
                 }
                 else if ((child != null))
                 {
-                    _vehicleBaseData.TRANSMISSN = ((IComponentCode)((IVehicleTransmissionType)(child))).Code;
+                    _vehicleBaseData.TRANSMISSN = ((IVehicleTransmissionType)child).Code;
                     this.InternalOnPropertyChanged("TRANSMISSN", _vehicleBaseData.TRANSMISSN);
                 }
                 return ((IVehicleTransmissionType)(child));
@@ -796,11 +796,11 @@ namespace Welririx.AssetManagement.Fleet
                 success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "UnitType", out child, true);
                 if (success[0].Code == ResTable.ChildCreated)
                 {
-                    ((IComponentCode)((IVehicleType)(child))).Code = _vehicleBaseData.UNITTYPE;
+                    ((IVehicleType)child).Code = _vehicleBaseData.UNITTYPE;
                 }
                 else if ((child != null))
                 {
-                    _vehicleBaseData.UNITTYPE = ((IComponentCode)((IVehicleType)(child))).Code;
+                    _vehicleBaseData.UNITTYPE = ((IVehicleType)child).Code;
                     this.InternalOnPropertyChanged("UNITTYPE", _vehicleBaseData.UNITTYPE);
                 }
                 return ((IVehicleType)(child));

@@ -73,11 +73,11 @@ namespace Welririx.AssetManagement.Fleet
 				oResult = GetChild("Welririx.Resources.Contact", "Contact", out oContact);
 				if (oResult[0].Code == ResTable.ChildCreated)
 				{
-					((IContactBase)(IContact)oContact).ContactKey = _vehicleContactBaseData.CNTCTKEY;
+					((IContact)oContact).ContactKey = _vehicleContactBaseData.CNTCTKEY;
 				}
 				else if (oContact != null)
 				{
-					_vehicleContactBaseData.CNTCTKEY = ((IContactBase)(IContact)oContact).ContactKey;
+					_vehicleContactBaseData.CNTCTKEY = ((IContact)oContact).ContactKey;
 					InternalOnPropertyChanged("CNTCTKEY", _vehicleContactBaseData.CNTCTKEY);
 				}
 				return (IContact)oContact;
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Fleet
 				bool bTellParent = false;
 				bool bNotify = false;
 				if ((value == null && _vehicleContactBaseData.CNTCTKEY != NullDefault.IntDefault) ||
-					(value != null && _vehicleContactBaseData.CNTCTKEY != ((IContactBase)value).ContactKey))
+					(value != null && _vehicleContactBaseData.CNTCTKEY != value.ContactKey))
 				{
 					_vehicleContactBaseData.SetDirty("CNTCTKEY");
 					bNotify = true;
@@ -98,15 +98,15 @@ namespace Welririx.AssetManagement.Fleet
 					bTellParent = true;
 				}
 					
-				if (value == null || ((IContactBase)value).ContactKey == 0)
+				if (value == null || value.ContactKey == 0)
 				{
 					RemoveChild("Welririx.Resources.Contact", "Contact");
 					_vehicleContactBaseData.CNTCTKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Contact", "Contact", (IComponent)value);
-					_vehicleContactBaseData.CNTCTKEY = ((IContactBase)value).ContactKey;
+					SetChild("Welririx.Resources.Contact", "Contact", value);
+					_vehicleContactBaseData.CNTCTKEY = value.ContactKey;
 				}
 				_vehicleContactBaseData.SetNotNull("CNTCTKEY");
 				
@@ -134,11 +134,11 @@ namespace Welririx.AssetManagement.Fleet
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Vehicle", out oVehicle);
 				if (oResult[0].Code == ResTable.ChildCreated)
 				{
-					((IAssetBase)(IAsset)oVehicle).AssetKey = _vehicleContactBaseData.VEHKEY;
+					((IAsset)oVehicle).AssetKey = _vehicleContactBaseData.VEHKEY;
 				}
 				else if (oVehicle != null)
 				{
-					_vehicleContactBaseData.VEHKEY = ((IAssetBase)(IAsset)oVehicle).AssetKey;
+					_vehicleContactBaseData.VEHKEY = ((IAsset)oVehicle).AssetKey;
 					InternalOnPropertyChanged("VEHKEY", _vehicleContactBaseData.VEHKEY);
 				}
 				return (IAsset)oVehicle;
@@ -148,7 +148,7 @@ namespace Welririx.AssetManagement.Fleet
 				bool bTellParent = false;
 				bool bNotify = false;
 				if ((value == null && _vehicleContactBaseData.VEHKEY != NullDefault.IntDefault) ||
-					(value != null && _vehicleContactBaseData.VEHKEY != ((IAssetBase)value).AssetKey))
+					(value != null && _vehicleContactBaseData.VEHKEY != value.AssetKey))
 				{
 					_vehicleContactBaseData.SetDirty("VEHKEY");
 					bNotify = true;
@@ -159,15 +159,15 @@ namespace Welririx.AssetManagement.Fleet
 					bTellParent = true;
 				}
 					
-				if (value == null || ((IAssetBase)value).AssetKey == 0)
+				if (value == null || value.AssetKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Asset", "Vehicle");
 					_vehicleContactBaseData.VEHKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Asset", "Vehicle", (IComponent)value);
-					_vehicleContactBaseData.VEHKEY = ((IAssetBase)value).AssetKey;
+					SetChild("Welririx.AssetManagement.Asset", "Vehicle", value);
+					_vehicleContactBaseData.VEHKEY = value.AssetKey;
 				}
 				_vehicleContactBaseData.SetNotNull("VEHKEY");
 				
@@ -349,7 +349,7 @@ namespace Welririx.AssetManagement.Fleet
 						oTable.ProductFamily = "AssetManagement.Fleet";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.AssetManagement.Fleet.VehicleContact";
-						oTable.TableType = (TableType)(TableType.LINK_TABLE|TableType.CACHED);
+						oTable.TableType = TableType.LINK_TABLE|TableType.CACHED;
 						SchemaColumn oColumn;
 						oColumn = new SchemaColumn();
 						oColumn.Name = "ADDBY";
