@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.Fleet
 			return value;
 		}
 
-		public static new Result GetSchemaTable(out SchemaTable oTable)
+		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			return FleetSubAreaBase.GetSchemaTable(out oTable);
 		}

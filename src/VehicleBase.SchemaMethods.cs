@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Fleet
 		/// <summary>
 		/// Always returns null for any key, so callers find no child table for vehicles.
 		/// </summary>
-		public new static string GetTableNameOfChildCollection(string sFKCommonID)
+		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
 			return null;
 		}

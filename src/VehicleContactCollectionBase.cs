@@ -8,7 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using System.Xml.Serialization;
 
 namespace Welririx.AssetManagement.Fleet
 {
