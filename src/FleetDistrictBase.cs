@@ -90,10 +90,7 @@ namespace Welririx.AssetManagement.Fleet
         /// <returns>A result indicating success or the cause of failure</returns>
         protected override Result CheckAllRequired() 
         { 
-            Result result = Result.Success;
-            Result childResult = Result.Success;
-            result = base.CheckAllRequired();
-            return result;
+            return base.CheckAllRequired();
         }
         /// <summary>
         /// Tests that the referenced objects exist
@@ -101,10 +98,7 @@ namespace Welririx.AssetManagement.Fleet
         /// <returns>A result indicating success or the cause of failure</returns>
         protected override Result CheckChildrenInDatabase() 
         { 
-            Result result = Result.Success;
-            Result childResult = Result.Success;
-            result = base.CheckChildrenInDatabase();
-            return result;
+            return base.CheckChildrenInDatabase();
         }
 		#endregion
 
@@ -174,8 +168,7 @@ namespace Welririx.AssetManagement.Fleet
 		/// <returns>A result object.</returns>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 		/// <summary>
 		/// Returns a SchemaTable object describing this component.
@@ -320,8 +313,7 @@ namespace Welririx.AssetManagement.Fleet
         /// <returns>A string containing the child collection's table name.</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string sTableName = null;
-			return sTableName;
+			return null;
         }
 
         /// <summary>

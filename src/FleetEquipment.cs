@@ -49,12 +49,9 @@ namespace Welririx.AssetManagement.Fleet
 
     protected override Result CheckChildrenInDatabase()
     {
-      Result returnData = Result.Success;
       // This self-assignment runs the Intersection setter before the base checks the children.
       Intersection = Intersection;
-      returnData = base.CheckChildrenInDatabase();
-
-      return returnData;
+      return base.CheckChildrenInDatabase();
     }
 
 
@@ -641,10 +638,9 @@ namespace Welririx.AssetManagement.Fleet
 
         if (lastRead != null)
         {
-          DateTime thisDate = thisRead.ReadingDateTime;
           // Time of day is ignored, so two readings on the same calendar day give 0 days. For
           // example, 1 Mar 23:00 to 2 Mar 01:00 gives 1.
-          days = (thisDate.Date - lastRead.ReadingDateTime.Date).Days;
+          days = (thisRead.ReadingDateTime.Date - lastRead.ReadingDateTime.Date).Days;
         }
       }
 

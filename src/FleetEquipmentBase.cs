@@ -1789,13 +1789,9 @@ namespace Welririx.AssetManagement.Fleet
 		#region CheckAllRequired()
 		protected override Result CheckAllRequired()
 		{
-			Result res = Result.Success;
-			Result cr = Result.Success;
 			//Check whether all the required fields for this component are entered before allowing
 			//users to update the data object to the database
-			res = base.CheckAllRequired();
-
-			return res;
+			return base.CheckAllRequired();
 		}
 
 		#endregion // CheckAllRequired()

@@ -171,8 +171,7 @@ using System.CodeDom.Compiler;
 		{
 			object _returnValue = null;
 			
-			string _switchString = name.ToUpper();
-			switch (_switchString)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 					_returnValue = _fleetLocationBaseData.CODE;
@@ -245,9 +244,7 @@ using System.CodeDom.Compiler;
 		{
 			Result _returnValue = Result.Success;
 			
-			string _switchString = name.ToUpper();
-	
-			switch (_switchString)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 					if (value is System.String)

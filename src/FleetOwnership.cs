@@ -132,25 +132,13 @@ namespace Welririx.AssetManagement.Fleet
         #region Check Required
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			if( Result.Success == result )
-			{
-				result = base.CheckAllRequired();
-            }
-
-			return result;
+			return base.CheckAllRequired();
 		}
 		#endregion
 		#region Check Children In Database
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-			if( result.IsSuccess )
-			{
-				result = base.CheckChildrenInDatabase();
-			}
-
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 		#endregion
         #region GetData
@@ -208,9 +196,7 @@ namespace Welririx.AssetManagement.Fleet
         #region FKRelationships
         public static Result GetFKRelationships( ref RelationPool oFKRelationships )
         {
-			Result oResult = Result.Success;
-			
-            return oResult;
+            return Result.Success;
         }
         #endregion
         #region GetSchemaTable

@@ -109,11 +109,7 @@ namespace Welririx.AssetManagement.Fleet
 
 		protected override Result CheckAllRequired()
 		{
-			Result functionReturnValue = Result.Success;
-			Result checkResult = Result.Success;
-			functionReturnValue = base.CheckAllRequired();
-			
-			return functionReturnValue;
+			return base.CheckAllRequired();
 		}
 
 		#endregion
@@ -122,11 +118,7 @@ namespace Welririx.AssetManagement.Fleet
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result functionReturnValue = Result.Success;
-			Result checkResult = Result.Success;
-			functionReturnValue = base.CheckChildrenInDatabase();
-			
-			return functionReturnValue;
+			return base.CheckChildrenInDatabase();
 		}
 		#endregion
 

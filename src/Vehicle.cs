@@ -254,15 +254,11 @@ namespace Welririx.AssetManagement.Fleet
         /// <returns></returns>
         protected override Result CheckChildrenInDatabase()
         {
-            Result res = Result.Success;
-
             this.Intersection = this.Intersection;
 
             // The base check decides the result. This method only does its own work before
             // delegating.
-            res = base.CheckChildrenInDatabase();
-
-            return res;
+            return base.CheckChildrenInDatabase();
         }
 
         /// <summary>

@@ -1146,11 +1146,10 @@ namespace Welririx.AssetManagement.Fleet
                 // and is always effective.
                 if ((this.ExpireDate != NullDefault.DateTimeDefault))
                 {
-                    System.DateTime expireDate = this.ExpireDate;
                     // Only the date parts are compared, using local time, so an asset expiring
                     // today is still effective. For example, with ExpireDate on the 10th at 08:00,
                     // it reads true through the whole of the 10th and false from the 11th.
-                    return (expireDate.Date >= System.DateTime.Now.Date);
+                    return (this.ExpireDate.Date >= System.DateTime.Now.Date);
                 }
                 return true;
             }
@@ -1195,11 +1194,9 @@ namespace Welririx.AssetManagement.Fleet
         #endregion Summary
         protected override Result CheckAllRequired()
         {
-            Result result = Result.Success;
             // No vehicle-specific required fields are checked; the result comes wholly from the
             // base class.
-            result = base.CheckAllRequired();
-            return result;
+            return base.CheckAllRequired();
         }
         #endregion Method CheckAllRequired
         #endregion Custom Properties

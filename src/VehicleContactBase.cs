@@ -196,11 +196,9 @@ namespace Welririx.AssetManagement.Fleet
 		#region Private and protected methods
 		protected override Result CheckAllRequired() 
 		{ 			
-			Result res = Result.Success;
 			/* Contact - there is no direct mapping */
 			/* Vehicle - there is no direct mapping */
-			res = base.CheckAllRequired();
-			return res;
+			return base.CheckAllRequired();
 		} 
 
 		protected override Result CheckChildrenInDatabase() 
@@ -255,7 +253,6 @@ namespace Welririx.AssetManagement.Fleet
 		
 		public override object GetDataValue(System.String name) 
 		{
-			object ret;
 			switch(name.ToUpper()) 
 			{
 				case ("ADDBY"): 
@@ -300,8 +297,7 @@ namespace Welririx.AssetManagement.Fleet
 				}
 				default :
 				{
-					ret = base.GetDataValue(name);
-					return ret;
+					return base.GetDataValue(name);
 				}
 			}
 		} 

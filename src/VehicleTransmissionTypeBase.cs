@@ -53,8 +53,7 @@ protected static SchemaTable m_SchemaTable;
 				{
 					if (EffectiveDate != NullDefault.DateTimeDefault)
 					{
-						DateTime effectiveDate = EffectiveDate;
-						if (effectiveDate.Date <= DateTime.Now.Date)
+						if (EffectiveDate.Date <= DateTime.Now.Date)
 						{
 							return true;
 						}
@@ -278,20 +277,12 @@ protected static SchemaTable m_SchemaTable;
 
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-
-			result = base.CheckAllRequired();
-
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-
-			result = base.CheckChildrenInDatabase();
-
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		public override object GetDataValue(string name)
@@ -355,8 +346,7 @@ switch(name.ToUpper())
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 
 		static object m_SchemaTableSync = new object();

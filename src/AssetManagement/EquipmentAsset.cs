@@ -157,8 +157,7 @@ namespace Welririx.AssetManagement
 		/// <summary>Writes the asset's row; a new address moves its location history at the effective date.</summary>
 		public virtual Result Update(DateTime effectiveDate)
 		{
-			List<object> parameters = new List<object> { AssetKey };
-			object stored = Database.Scalar("SELECT ADDRKEY FROM " + TableName + " WHERE COMPKEY = @p0", parameters);
+			object stored = Database.Scalar("SELECT ADDRKEY FROM " + TableName + " WHERE COMPKEY = @p0", new List<object> { AssetKey });
 			Result result = UpdateInternal();
 			if (result.IsSuccess)
 				result += MoveLocation(stored is long key ? (int)key : NullDefault.IntDefault, effectiveDate);
