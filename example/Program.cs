@@ -1,5 +1,5 @@
-// The library's start: makes a fresh SQLite database from the module's schema and runs the jobs
-// through the real classes, printing what comes back.
+// Example: makes a fresh SQLite database from the module's schema, runs the fleet classes on it
+// and prints what each step returns.
 using System;
 using System.IO;
 using Microsoft.Data.Sqlite;
@@ -21,9 +21,9 @@ using (SqliteConnection connection = new SqliteConnection(ServerApplication.Conn
 	command.ExecuteNonQuery();
 }
 
-void Check(string job, Result result)
+void Check(string action, Result result)
 {
-	Console.WriteLine(job + ": " + result);
+	Console.WriteLine(action + ": " + result);
 	if (!result.IsSuccess)
 		Environment.Exit(1);
 }

@@ -557,7 +557,7 @@ namespace Welririx.AssetManagement.Fleet
         #endregion
         #endregion
 
-		#region Componenet Data
+		#region Component Data
 		/// <summary>
 		/// Defines the structure that is used by FleetDistrictBase when it acts as a TransferObject
 		/// </summary>

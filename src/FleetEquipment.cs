@@ -373,11 +373,11 @@ namespace Welririx.AssetManagement.Fleet
     private Result DeleteAssetGroupForRemovableAsset()
     {
       Result returnData = Result.Success;
-      IAssetGroupItemCollection objAssetGroupCollection = ServerApplication.NewComponent("Welririx.AssetManagement.AssetGroupItemCollection",
+      IAssetGroupItemCollection objAssetGroupItemCollection = ServerApplication.NewComponent("Welririx.AssetManagement.AssetGroupItemCollection",
         null, UserInfo) as IAssetGroupItemCollection;
-      if (objAssetGroupCollection != null)
+      if (objAssetGroupItemCollection != null)
       {
-        returnData += objAssetGroupCollection.DeleteAssetFromAssetGroup(AssetKey);
+        returnData += objAssetGroupItemCollection.DeleteAssetFromAssetGroup(AssetKey);
       }
 
       return returnData;
@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement.Fleet
 
     public double GetUsage(IComponent currentReading)
     {
-      double read = NullDefault.DoubleDefault;
+      double usage = NullDefault.DoubleDefault;
 
       if (currentReading != null)
       {
@@ -620,11 +620,11 @@ namespace Welririx.AssetManagement.Fleet
         {
           // The raw difference is returned with no check, so a counter that went down gives a
           // negative usage.
-          read = thisRead.Reading - lastRead.Reading;
+          usage = thisRead.Reading - lastRead.Reading;
         }
       }
 
-      return read;
+      return usage;
     }
 
     public int GetUsageDays(IComponent currentReading)

@@ -486,7 +486,7 @@ namespace Welririx.AssetManagement.Fleet
 
 		#endregion // AVGMONUSGUOM and AverageMonthlyUsageUOM
 
-		#region BUDGETKEY(s) and BudgetNumber
+		#region BUDGETKEY(s) and Budget
 		/// <summary>
 		/// Set/Get budget number item key.
 		/// </summary>
@@ -553,9 +553,9 @@ namespace Welririx.AssetManagement.Fleet
 			}
 		}
 
-		#endregion // BUDGETKEY and BudgetNumber
+		#endregion // BUDGETKEY and Budget
 
-		#region Budget Number
+		#region BGTNO and Budget Number
 		/// <summary>
 		/// Set/Get budget number item key.
 		/// </summary>

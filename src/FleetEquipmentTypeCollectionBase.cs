@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement.Fleet
 			}
 			set
 			{
-				bool lb_bPropertyChanged = false;
+				bool lb_bNotifyParent = false;
 				bool lb_bSignalPropertyChanged = false;
 				if(_fleetEquipmentTypeBaseData.CODE != value)
 				{
@@ -75,7 +75,7 @@ namespace Welririx.AssetManagement.Fleet
 					lb_bSignalPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					lb_bPropertyChanged=true;
+					lb_bNotifyParent=true;
 				}
 				if(Component.IsEmptyValue(value))
 				{
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Fleet
 					_fleetEquipmentTypeBaseData.SetNotNull("CODE");			
 					_fleetEquipmentTypeBaseData.CODE = value;
 				}
-				if(lb_bPropertyChanged){NotifyParent();}
+				if(lb_bNotifyParent){NotifyParent();}
 				if(lb_bSignalPropertyChanged)
 				{
 					InternalOnPropertyChanged("CODE", _fleetEquipmentTypeBaseData.CODE);

@@ -87,7 +87,7 @@ using System.CodeDom.Compiler;
 			}
 			set 
 			{
-                bool bSetSiblingsToDirty = false;
+                bool bNotifyParent = false;
 
 				bool _bIsPropertyChange = false;	
             
@@ -98,7 +98,7 @@ using System.CodeDom.Compiler;
 					_bIsPropertyChange = true;
 				    IsValid = false;
 				    IsLoaded = false;
-                    bSetSiblingsToDirty = true;
+                    bNotifyParent = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -113,7 +113,7 @@ using System.CodeDom.Compiler;
 				}
 
                 //The parent could have key properties that are dependent
-				if (bSetSiblingsToDirty == true)
+				if (bNotifyParent == true)
 					this.NotifyParent();
 
 				if(_bIsPropertyChange)
@@ -249,7 +249,7 @@ using System.CodeDom.Compiler;
 				case "CODE":
 					if (value is System.String)
 					{
-                        bool bSetSiblingsToDirty = false;
+                        bool bNotifyParent = false;
 
 						if ((System.String)value != _fleetLocationBaseData.CODE)
 						{
@@ -257,10 +257,10 @@ using System.CodeDom.Compiler;
 							IsValid = false;
 							IsLoaded = false;
 							_fleetLocationBaseData.CODE = (System.String)value;
-                            bSetSiblingsToDirty = true;
+                            bNotifyParent = true;
 							
 							//The parent could have key properties that are dependent
-							if (bSetSiblingsToDirty == true)
+							if (bNotifyParent == true)
 								this.NotifyParent();
 
 							InternalOnPropertyChanged("CODE", _fleetLocationBaseData.CODE);

@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement.Fleet
             }
         }
         #endregion
-#region Overloaded Methods
+#region Overridden Methods
         /// <summary>
         /// Overloaded. Gets a value of indicating which envisionAM license group object belongs to.
         /// </summary>

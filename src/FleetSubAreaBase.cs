@@ -105,7 +105,7 @@ namespace Welririx.AssetManagement.Fleet
 			get { return this._fleetSubAreaBaseData;}
 		}
 
-		#region Public CheckRequired Methods
+		#region CheckRequired Methods
 
 		protected override Result CheckAllRequired()
 		{
@@ -114,7 +114,7 @@ namespace Welririx.AssetManagement.Fleet
 
 		#endregion
 
-		#region Public CheckChildrenInDatabase Methods
+		#region CheckChildrenInDatabase Methods
 
 		protected override Result CheckChildrenInDatabase()
 		{
@@ -358,7 +358,7 @@ namespace Welririx.AssetManagement.Fleet
 		}
 		#endregion
 
-		#region Public GetTheSchemaTable
+		#region GetTheSchemaTable
 
 		/// <summary>
 		/// Returns the SchemaTable object for this object as passed by the transportation layer from the client

@@ -10,13 +10,11 @@ using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.Fleet
 {
 	/// <summary>
-	/// Vehicle Build II
+	/// A physical entity that moves carrying things or people.
 	/// </summary>
 	[System.Serializable()]
 	public class Vehicle : VehicleBase, Welririx.AssetManagement.Fleet.IVehicle
     {
-        #region BUILD II
-        
         public Vehicle()
         {
         }
@@ -245,7 +243,6 @@ namespace Welririx.AssetManagement.Fleet
             return AverageMonthlyUsageService.CheckForException(this);
         }
         #endregion IAvgMonthlyUsageAsset
-        #endregion BUILD II
 
         /// <summary>
         /// Checks if all the children in the parent object are in the database or not. 

@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement.Fleet
                 {
                     this.LoadByKey();
                 }
-                Result success = null;
+                Result result = null;
                 IComponent child = null;
                 if (_vehicleBaseData.OWN == NullDefault.StringDefault)
                 {
@@ -248,11 +248,11 @@ namespace Welririx.AssetManagement.Fleet
                 // NullDefault.StringDefault is first replaced by a single space and marked
                 // not-null, so a plain read can leave the field in a different state than it was
                 // loaded in.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership", out child, true);
+                result = this.GetChild("Welririx.AssetManagement.Fleet.FleetOwnership", "Ownership", out child, true);
                 // The GetChild result decides which side wins. On code 30 the child takes its Code
                 // from the stored OWN value; on any other result with a child, the stored OWN
                 // value is overwritten from the child.
-                if (success[0].Code == ResTable.ChildCreated)
+                if (result[0].Code == ResTable.ChildCreated)
                 {
                     ((IFleetOwnership)child).Code = _vehicleBaseData.OWN;
                 }
@@ -332,7 +332,7 @@ namespace Welririx.AssetManagement.Fleet
                 {
                     this.LoadByKey();
                 }
-                Result success = null;
+                Result result = null;
                 IComponent child = null;
                 // An unset SERVSTAT becomes a single space and is marked not-null the first time
                 // it is read.
@@ -344,8 +344,8 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. On code 30 the child takes the stored
                 // SERVSTAT code; otherwise a non-null child overwrites SERVSTAT and raises a
                 // notification on each read.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", out child, true);
-                if (success[0].Code == ResTable.ChildCreated)
+                result = this.GetChild("Welririx.AssetManagement.Fleet.FleetServiceStatus", "ServiceStatus", out child, true);
+                if (result[0].Code == ResTable.ChildCreated)
                 {
                     ((IFleetServiceStatus)child).Code = _vehicleBaseData.SERVSTAT;
                 }
@@ -454,7 +454,7 @@ namespace Welririx.AssetManagement.Fleet
                 {
                     this.LoadByKey();
                 }
-                Result success = null;
+                Result result = null;
                 IComponent child = null;
                 // An unset SUBAREA becomes a single space and is marked not-null when it is read.
                 if (_vehicleBaseData.SUBAREA == NullDefault.StringDefault)
@@ -465,8 +465,8 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 pushes the stored SUBAREA into the
                 // child; any other result with a child pulls the child's Code into SUBAREA and
                 // notifies.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", out child, true);
-                if (success[0].Code == ResTable.ChildCreated)
+                result = this.GetChild("Welririx.AssetManagement.Fleet.FleetSubArea", "SubArea", out child, true);
+                if (result[0].Code == ResTable.ChildCreated)
                 {
                     ((IFleetSubArea)child).Code = _vehicleBaseData.SUBAREA;
                 }
@@ -570,7 +570,7 @@ namespace Welririx.AssetManagement.Fleet
                 {
                     this.LoadByKey();
                 }
-                Result success = null;
+                Result result = null;
                 IComponent child = null;
                 if (_vehicleBaseData.TIRETYPE == NullDefault.StringDefault)
                 {
@@ -580,8 +580,8 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies TIRETYPE into the child;
                 // otherwise a non-null child's Code replaces TIRETYPE and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetVehicleTireType", "TireType", out child, true);
-                if (success[0].Code == ResTable.ChildCreated)
+                result = this.GetChild("Welririx.AssetManagement.Fleet.FleetVehicleTireType", "TireType", out child, true);
+                if (result[0].Code == ResTable.ChildCreated)
                 {
                     ((IFleetVehicleTireType)child).Code = _vehicleBaseData.TIRETYPE;
                 }
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement.Fleet
                 {
                     this.LoadByKey();
                 }
-                Result success = null;
+                Result result = null;
                 IComponent child = null;
                 if (_vehicleBaseData.USGTOTUOM == NullDefault.StringDefault)
                 {
@@ -651,8 +651,8 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies USGTOTUOM into the child;
                 // otherwise a non-null child's Code replaces USGTOTUOM and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", out child, true);
-                if (success[0].Code == ResTable.ChildCreated)
+                result = this.GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "TotalUsageUOM", out child, true);
+                if (result[0].Code == ResTable.ChildCreated)
                 {
                     ((IFleetUnitOfMeasure)child).Code = _vehicleBaseData.USGTOTUOM;
                 }
@@ -712,7 +712,7 @@ namespace Welririx.AssetManagement.Fleet
                 {
                     this.LoadByKey();
                 }
-                Result success = null;
+                Result result = null;
                 IComponent child = null;
                 if (_vehicleBaseData.TRANSMISSN == NullDefault.StringDefault)
                 {
@@ -722,8 +722,8 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies TRANSMISSN into the child;
                 // otherwise a non-null child's Code replaces TRANSMISSN and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleTransmissionType", "TransmissionType", out child, true);
-                if (success[0].Code == ResTable.ChildCreated)
+                result = this.GetChild("Welririx.AssetManagement.Fleet.VehicleTransmissionType", "TransmissionType", out child, true);
+                if (result[0].Code == ResTable.ChildCreated)
                 {
                     ((IVehicleTransmissionType)child).Code = _vehicleBaseData.TRANSMISSN;
                 }
@@ -783,7 +783,7 @@ namespace Welririx.AssetManagement.Fleet
                 {
                     this.LoadByKey();
                 }
-                Result success = null;
+                Result result = null;
                 IComponent child = null;
                 if (_vehicleBaseData.UNITTYPE == NullDefault.StringDefault)
                 {
@@ -793,8 +793,8 @@ namespace Welririx.AssetManagement.Fleet
                 // The same rules as Ownership apply. Code 30 copies UNITTYPE into the child;
                 // otherwise a non-null child's Code replaces UNITTYPE and a notification is
                 // raised.
-                success = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "UnitType", out child, true);
-                if (success[0].Code == ResTable.ChildCreated)
+                result = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "UnitType", out child, true);
+                if (result[0].Code == ResTable.ChildCreated)
                 {
                     ((IVehicleType)child).Code = _vehicleBaseData.UNITTYPE;
                 }

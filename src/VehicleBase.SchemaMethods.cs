@@ -8,7 +8,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.Fleet
 {
-	#region asmVehicle
+	#region VehicleBase
 	/// <summary>
 	/// Base class for all Vehicle components
 	/// </summary>

@@ -148,15 +148,15 @@ namespace Welririx.AssetManagement.Fleet
             set
             {
  
-                bool hasChanged = false;
-                bool required = false;
+                bool notifyParent = false;
+                bool propertyChanged = false;
                 if(_vehicleBaseData.COMPKEY != value) 
                 {  
                     _vehicleBaseData.SetDirty("COMPKEY");
-                    required = true;
+                    propertyChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    hasChanged = true; 
+                    notifyParent = true; 
                 }
 
                 if (Component.IsEmptyValue(value))
@@ -170,8 +170,8 @@ namespace Welririx.AssetManagement.Fleet
                     _vehicleBaseData.COMPKEY = value;
                 }
 
-                if(hasChanged) NotifyParent();
-                if(required) InternalOnPropertyChanged("COMPKEY", _vehicleBaseData.COMPKEY);
+                if(notifyParent) NotifyParent();
+                if(propertyChanged) InternalOnPropertyChanged("COMPKEY", _vehicleBaseData.COMPKEY);
             }
         }
 

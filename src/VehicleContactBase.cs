@@ -193,7 +193,7 @@ namespace Welririx.AssetManagement.Fleet
 		}
 		#endregion
 		
-		#region Private and protected methods
+		#region Methods
 		protected override Result CheckAllRequired() 
 		{ 			
 			/* Contact - there is no direct mapping */

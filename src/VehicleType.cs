@@ -15,9 +15,9 @@ namespace Welririx.AssetManagement.Fleet
 	[Serializable]
 	public class VehicleType : VehicleTypeBase, IVehicleType
 	{
-		#region Methods (4) 
+		#region Methods
 
-		// Public Methods (4) 
+		// Public Methods
 
 		public VehicleType()
 			: base()

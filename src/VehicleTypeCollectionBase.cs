@@ -177,9 +177,9 @@ namespace Welririx.AssetManagement.Fleet
         
 		#endregion Properties 
 
-		#region Methods (14) 
+		#region Methods
 
-		// Public Methods (11) 
+		// Public Methods
 
 		/// <summary>Return data based off a passed in name.</summary>
 		/// <param name="name">Name of the data point to return.</param>

@@ -31,7 +31,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			return vehicle;
 		}
 
-		private static object OpenHistory(int assetKey)
+		private static object OpenHistoryAddressKey(int assetKey)
 		{
 			return Execute("SELECT ADDRKEY FROM LOCHIST WHERE COMPKEY = @p0 AND REMDATE IS NULL", assetKey);
 		}
@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 
 			Assert.Equal(10L, Execute("SELECT ADDRKEY FROM COMPVEH WHERE COMPKEY = @p0", vehicle.AssetKey));
 			Assert.Equal(37L, Execute("SELECT COMPTYPE FROM COMPADDR WHERE COMPKEY = @p0 AND ADDRKEY = 10", vehicle.AssetKey));
-			Assert.Equal(10L, OpenHistory(vehicle.AssetKey));
+			Assert.Equal(10L, OpenHistoryAddressKey(vehicle.AssetKey));
 			Assert.Equal("2024-01-10 00:00:00", Execute("SELECT INSTDATE FROM LOCHIST WHERE COMPKEY = @p0", vehicle.AssetKey));
 			Assert.Equal(Installed, new Vehicle { AssetKey = vehicle.AssetKey }.InstalledDateAtCurrentLocation);
 		}
@@ -59,7 +59,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			Assert.True(result.IsSuccess, result.ToString());
 			Assert.Equal(0L, Execute("SELECT COUNT(*) FROM COMPADDR"));
 			Assert.Equal("2024-06-01 00:00:00", Execute("SELECT REMDATE FROM LOCHIST WHERE COMPKEY = @p0", vehicle.AssetKey));
-			Assert.Null(OpenHistory(vehicle.AssetKey));
+			Assert.Null(OpenHistoryAddressKey(vehicle.AssetKey));
 			Assert.Equal(0L, Execute("SELECT COUNT(*) FROM ASSETGROUPITEM"));
 			Assert.Equal(1L, Execute("SELECT ADDRKEY FROM COMPVEH WHERE COMPKEY = @p0 AND POSITION = 0 AND DISTRICT = ' ' AND XCOORD IS NULL", vehicle.AssetKey));
 			Assert.Equal(new DateTime(2024, 6, 1), new Vehicle { AssetKey = vehicle.AssetKey }.InstalledDateAtCurrentLocation);
@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			Assert.True(result.IsSuccess, result.ToString());
 			Assert.Equal(1L, Execute("SELECT COUNT(*) FROM COMPVEH WHERE COMPKEY = @p0 AND ADDRKEY = 10 AND POSITION = 3 AND DISTRICT = 'N' AND XCOORD = 1.5", incoming.AssetKey));
 			Assert.Equal((long)incoming.AssetKey, Execute("SELECT COMPKEY FROM ASSETGROUPITEM"));
-			Assert.Equal(10L, OpenHistory(incoming.AssetKey));
+			Assert.Equal(10L, OpenHistoryAddressKey(incoming.AssetKey));
 			Assert.Equal("2024-07-01 00:00:00", Execute("SELECT REMDATE FROM LOCHIST WHERE COMPKEY = @p0", outgoing.AssetKey));
 			Assert.Equal(1L, Execute("SELECT ADDRKEY FROM COMPVEH WHERE COMPKEY = @p0", outgoing.AssetKey));
 			Assert.True(incoming.Update().IsSuccess);
@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement.Fleet.Tests
 
 			Assert.False(outgoing.ExchangeAsset(incoming).IsSuccess);
 
-			Assert.Equal(10L, OpenHistory(outgoing.AssetKey));
+			Assert.Equal(10L, OpenHistoryAddressKey(outgoing.AssetKey));
 			Assert.Equal((long)outgoing.AssetKey, Execute("SELECT COMPKEY FROM ASSETGROUPITEM"));
 			Assert.Equal(1L, Execute("SELECT COUNT(*) FROM COMPADDR WHERE COMPKEY = @p0", outgoing.AssetKey));
 			Assert.Equal(10L, Execute("SELECT ADDRKEY FROM COMPVEH WHERE COMPKEY = @p0", outgoing.AssetKey));
@@ -121,10 +121,10 @@ namespace Welririx.AssetManagement.Fleet.Tests
 			equipment.InstalledDate = Installed;
 			Assert.True(equipment.InstallAsset().IsSuccess);
 			Assert.Equal(110L, Execute("SELECT COMPTYPE FROM COMPADDR WHERE COMPKEY = @p0", equipment.AssetKey));
-			Assert.Equal(10L, OpenHistory(equipment.AssetKey));
+			Assert.Equal(10L, OpenHistoryAddressKey(equipment.AssetKey));
 
 			Assert.True(equipment.RemoveAsset(new DateTime(2024, 2, 1)).IsSuccess);
-			Assert.Null(OpenHistory(equipment.AssetKey));
+			Assert.Null(OpenHistoryAddressKey(equipment.AssetKey));
 			Assert.Equal(1L, Execute("SELECT ADDRKEY FROM COMPFEQ WHERE COMPKEY = @p0", equipment.AssetKey));
 		}
 
