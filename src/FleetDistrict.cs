@@ -51,9 +51,8 @@ namespace Welririx.AssetManagement.Fleet
                 }
                 catch (Exception exception)
                 {
-                    // The rollback result is appended rather than assigned so the caller still
-                    // sees the failure that was raised, followed by a 2031 error carrying the
-                    // exception.
+                    // The rollback result is appended rather than assigned, followed by a 2031
+                    // error carrying the exception, so the caller sees both.
                     result += RollBackTransaction("A_1052_3098");
                     result += new Result(ErrorCodes.ADD_EXCEPTION, ResultSeverity.Error, exception);
                 }

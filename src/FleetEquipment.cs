@@ -120,10 +120,7 @@ namespace Welririx.AssetManagement.Fleet
 
           if (returnData.IsSuccess)
           {
-            if (returnData.IsSuccess)
-            {
-              returnData += AddAddressForInstallableAsset();
-            }
+            returnData += AddAddressForInstallableAsset();
           }
           if (returnData.IsSuccess)
           {
@@ -439,9 +436,9 @@ namespace Welririx.AssetManagement.Fleet
         p_objInstallableFleetEquipment.District = this.District;
         p_objInstallableFleetEquipment.Location = this.Location;
         p_objInstallableFleetEquipment.MapNumber = this.MapNumber;
-        // Area, Parcel, Complex and the other object-valued members are assigned by reference, so
-        // the two assets may share them; MaintainRemovableFleetEquipment later blanks their codes
-        // and keys through this asset.
+        // Area, Parcel, Complex and the other object-valued members go through setters that keep
+        // a copy, so MaintainRemovableFleetEquipment, which later blanks their codes and keys
+        // through this asset, leaves the installed asset's alone.
         p_objInstallableFleetEquipment.Parcel = this.Parcel;
         p_objInstallableFleetEquipment.XCoordinate = this.XCoordinate;
         p_objInstallableFleetEquipment.YCoordinate = this.YCoordinate;

@@ -359,13 +359,12 @@ namespace Welririx.AssetManagement.Fleet
                     res += UpdateAsset(this.InstalledDate);
 
                     if (res.IsSuccess)
-                        if (res.IsSuccess)
-                        {
-                            // The asset-address link is added only after the asset update
-                            // succeeded. It uses the AddressKey already set on this object, for
-                            // example one copied in by an exchange.
-                            res += AddAddressForInstallableAsset();
-                        }
+                    {
+                        // The asset-address link is added only after the asset update
+                        // succeeded. It uses the AddressKey already set on this object, for
+                        // example one copied in by an exchange.
+                        res += AddAddressForInstallableAsset();
+                    }
 
                     if (res.IsSuccess)
                     {
@@ -700,9 +699,9 @@ namespace Welririx.AssetManagement.Fleet
             try
             {
                 // Only the address key value is copied. Area, location, parcel, usage unit and
-                // complex are assigned as the same objects, so later changes made through either
-                // vehicle, such as the code reset in MaintainRemovableVehicle, show on both,
-                // unless the setters copy them.
+                // complex go through setters that keep a copy, so later changes made through this
+                // vehicle, such as the code reset in MaintainRemovableVehicle, do not reach the
+                // incoming one.
                 p_objInstallableVehicle.Address.AddressKey = this.Address.AddressKey;
                 p_objInstallableVehicle.AddressQualifier = this.AddressQualifier;
                 p_objInstallableVehicle.Position = this.Position;

@@ -17,8 +17,8 @@ namespace Welririx.AssetManagement.Fleet
         #region Initialization
 
 		/// <summary>
-		/// Every vehicle column is set to the NullDefault value that matches its type: the string,
-		/// int, short, double, decimal or DateTime default.
+		/// Every vehicle column but SPECINST_SEARCH is set to the NullDefault value that matches its
+		/// type: the string, int, short, double, decimal or DateTime default.
 		/// </summary>
 		public override void SetDefaultValues()
 		{
@@ -97,7 +97,7 @@ namespace Welririx.AssetManagement.Fleet
 			this._vehicleBaseData.XCOORD = NullDefault.DoubleDefault;
 			this._vehicleBaseData.YCOORD = NullDefault.DoubleDefault;
 			this._vehicleBaseData.ZCOORD = NullDefault.DoubleDefault;
-			// The base class reset runs after every vehicle column has been given its default, so
+			// The base class reset runs after the vehicle columns have been given their defaults, so
 			// the inherited equipment values are cleared last.
 			base.SetDefaultValues();
 		}

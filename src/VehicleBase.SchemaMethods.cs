@@ -32,7 +32,6 @@ namespace Welririx.AssetManagement.Fleet
 		{
 			//get the schema
 			Result oResult = Result.Success;
-			// Assigned first because an out parameter must be set on every path.
 			oTable = null;
 
 			oResult = GetSchemaTable(out oTable);

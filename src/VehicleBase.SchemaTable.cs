@@ -22,7 +22,7 @@ namespace Welririx.AssetManagement.Fleet
 		/// <returns></returns>
 		public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
-		// No shown branch changes this value, so the method reports success whether it built the
+		// Nothing below changes this value, so the method reports success whether it built the
 		// table or reused the cache.
 		Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 		// The unlocked null test is the fast path. Once the table has been published, every later
@@ -102,8 +102,8 @@ namespace Welririx.AssetManagement.Fleet
 				schemaColADDRKEY.UseSearchOrder =  0;
 				schemaColADDRKEY.ShowSearchOrder =  0;
 				// Integer foreign keys here default to "1", not to an empty value. This fits
-				// HasNullRec being set on the table. POSITION instead defaults to "0", and COMPKEY
-				// has no default.
+				// HasNullRec being set on the table. POSITION instead defaults to "0", and BUDGETKEY
+				// and COMPKEY have no default.
 				schemaColADDRKEY.DefaultValue = "1";
 				schemaColADDRKEY.HasCheckConstraint = false;
 				// A foreign key is described by three values: the qualified table name, the same
@@ -577,7 +577,7 @@ namespace Welririx.AssetManagement.Fleet
 				schemaColMFGKEY.DefaultValue = "1";
 				schemaColMFGKEY.HasCheckConstraint = false;
 				// The manufacturer link goes to the Resources family on MFGKEY and defaults to "1"
-				// like the other integer links.
+				// like most other integer links.
 				schemaColMFGKEY.FKey = "Resources.MFG"; 
 				schemaColMFGKEY.FKeyAsCommonID = "Resources.Manufacturer"; 
 				schemaColMFGKEY.FKeyColName = "MFGKEY"; 
